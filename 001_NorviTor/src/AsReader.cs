@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 
@@ -32,6 +35,25 @@ namespace NorviTor
         private CallBackReadTagData readTagData;
         private CallBackErrorCode errorCode;
         private CallBackSuccessCode successCode;
+        private Auto_Inventory autoInventory;
+        private string exportPath = "";
+
+        /// <summary>
+        /// Shown names of the enums whose member names read badly in a combo box, looked up by
+        /// getComboxListByName.
+        /// </summary>
+        private Dictionary<Types.QType, string> dicQ = new Dictionary<Types.QType, string>
+        {
+            { Types.QType.Q0, "0" }, { Types.QType.Q1, "1" }, { Types.QType.Q2, "2" },
+            { Types.QType.Q3, "3" }, { Types.QType.Q4, "4" }, { Types.QType.Q5, "5" },
+            { Types.QType.Q6, "6" }, { Types.QType.Q7, "7" }, { Types.QType.Q8, "8" }
+        };
+        private Dictionary<Types.TargetABType, string> dicQryTarget = new Dictionary<Types.TargetABType, string>
+        {
+            { Types.TargetABType.TARGET_A, "A" },
+            { Types.TargetABType.TARGET_B, "B" },
+            { Types.TargetABType.TOGGLE_INVENTORY_ROUBD, "A <-> B" }
+        };
         #endregion
 
         #region Format
@@ -82,9 +104,76 @@ namespace NorviTor
         }
 
 
+        /// <summary>
+        /// One entry of a combo box list: name is shown, value is the enum value itself.
+        /// </summary>
+        public class ComboxItem
+        {
+            public string name { get; set; }
+            public object value { get; set; }
+        }
+
         #endregion
 
         #region Interface
+
+        /// <summary>
+        /// Lists every member of the enum type for a combo box's DataSource, shown by member name.
+        /// </summary>
+        public List<ComboxItem> getComboxList(Type enumType)
+        {
+            List<ComboxItem> list = new List<ComboxItem>();
+            foreach (object value in Enum.GetValues(enumType))
+            {
+                list.Add(new ComboxItem { name = Enum.GetName(enumType, value), value = value });
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Same as getComboxList, with the shown names taken from the dictionary field named
+        /// dicName ("dicQ", "dicQryTarget").
+        /// </summary>
+        public List<ComboxItem> getComboxListByName(Type enumType, string dicName)
+        {
+            IDictionary names = (IDictionary)GetType().GetField(dicName, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(this);
+            List<ComboxItem> list = new List<ComboxItem>();
+            foreach (object value in Enum.GetValues(enumType))
+            {
+                list.Add(new ComboxItem { name = (string)names[value], value = value });
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The reader object keeps the auto-inventory schedule; GetAutoInventory gives it back.
+        /// </summary>
+        public uint SetAutoInventory(Auto_Inventory autoInventory)
+        {
+            this.autoInventory = autoInventory;
+            return 0;
+        }
+
+        public uint GetAutoInventory(ref Auto_Inventory autoInventory)
+        {
+            autoInventory = this.autoInventory;
+            return 0;
+        }
+
+        /// <summary>
+        /// The reader object keeps the folder the inventory CSV files are written to.
+        /// </summary>
+        public uint SetExportPath(string path)
+        {
+            exportPath = path;
+            return 0;
+        }
+
+        public uint GetExportPath(ref string path)
+        {
+            path = exportPath;
+            return 0;
+        }
 
         /// <summary>
         /// Returns 0 once the port is open and ASR_COMMON_FAIL otherwise. A name that does not
@@ -1208,7 +1297,7 @@ namespace NorviTor
 
         /// <summary>
         /// Reads the current query first, so that its other fields can be sent back unchanged with
-        /// Q set to startq. In learn mode the minimum and maximum Q are both forced to startq.
+        /// Q set to startq. In fixed-Q mode the minimum and maximum Q are both forced to startq.
         /// </summary>
         public uint SetAntiCollisionMode(Types.AntiCollisionMode anticollisionmode, Types.QType startq, Types.QType minq, Types.QType maxq)
         {
@@ -1225,7 +1314,7 @@ namespace NorviTor
             }
             byte[] anticollidata = new byte[4];
 
-            if (anticollisionmode == Types.AntiCollisionMode.ANTI_COLLISION_LEARN)
+            if (anticollisionmode == Types.AntiCollisionMode.FixedQ)
             {
                 maxq = startq;
                 minq = startq;

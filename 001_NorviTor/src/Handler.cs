@@ -13,12 +13,12 @@ namespace NorviTor
     class Handler
     {
         // Variable
-        public VelviVel.CallBackReadTagData callbackreadtagdata;
-        public VelviVel.CallBackErrorCode callbackerrorcode;
-        public VelviVel.CallBackSuccessCode callbacksuccesscode;
-        public VelviVel.CallBackCommandData callBackcommanddata;
-        public VelviVel.CallBackReadComplete callBackReadComplete;
-        public VelviVel.CallBackTriggerHandler callBackTriggerHandler;
+        public AsReader.CallBackReadTagData callbackreadtagdata;
+        public AsReader.CallBackErrorCode callbackerrorcode;
+        public AsReader.CallBackSuccessCode callbacksuccesscode;
+        public AsReader.CallBackCommandData callBackcommanddata;
+        public AsReader.CallBackReadComplete callBackReadComplete;
+        public AsReader.CallBackTriggerHandler callBackTriggerHandler;
 
 
 
@@ -3628,7 +3628,7 @@ namespace NorviTor
 
             Tools getBytes = new Tools();
 
-            VelviVel.InventoryResult result = new VelviVel.InventoryResult();
+            AsReader.InventoryResult result = new AsReader.InventoryResult();
             getBytes.Append(Data);
 
             var cmd = Data[2];

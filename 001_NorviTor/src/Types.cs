@@ -583,7 +583,11 @@ namespace NorviTor
             REGION_EUROPE = 0X31,
             REGION_JAPAN = 0X41,
             REGION_CHINA2 = 0X52,
-            REGION_BRAZIL = 0X61
+            REGION_BRAZIL = 0X61,
+            /// <summary>
+            /// No region read yet. 0xFF is no region code and sorts after the real regions.
+            /// </summary>
+            REGION_INVALID = 0XFF
         }
         public enum Buzzer
         {
