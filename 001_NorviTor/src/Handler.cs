@@ -3940,7 +3940,7 @@ namespace NorviTor
 
                             // The level is signed tenths of dBm, cast to short before dividing by
                             // 10.
-                            getrflevel = ((uint)(short)(Data[11] << 8 | Data[12]) / 10);
+                            getrflevel = (uint)((short)(Data[11] << 8 | Data[12]) / 10);
                             getfh = Data[13];
                             getlbt = Data[14];
                             getcw = Data[15];
