@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using NorviTor;
-using NorviTor.Types;
-using NorviTor.Messages;
-using NorviTor.Exceptions;
+using static NorviTor.Types;
 
 namespace NorviTor_Demo
 {

@@ -1,5 +1,5 @@
 using NorviTor;
-using NorviTor.Types;
+using static NorviTor.Types;
 using System;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -575,9 +575,9 @@ namespace NorviTor_Demo
                     filterTime = this.HIDfilterTime.SelectedIndex;
 
                 if (repeatEpcRadioBtn.Checked)
-                    readMode = (byte)HidRepeatEpcTid.NoOutput;
+                    readMode = (byte)HidRepeatEpcTid.IS_CHECKED_EPC;
                 else
-                    readMode = (byte)HidRepeatEpcTid.Output;
+                    readMode = (byte)HidRepeatEpcTid.IS_CHECKED_TID;
 
                 if (epcRadioBtn.Checked)
                     epctidorUser = (byte)HidEpcTidUser.EPC;
@@ -597,14 +597,14 @@ namespace NorviTor_Demo
                 else if (commaCheckBox.Checked)
                     outputSuffix = (byte)HidOutputSuffix.COMMA;
                 else
-                    outputSuffix = (byte)HidOutputSuffix.NOTUSED;
+                    outputSuffix = (byte)HidOutputSuffix.NO_CHECKED;
 
                 if (epcCheckBox.Checked)
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.EPCNOTOUTPUT;
+                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.IS_CHECKED;
                 else if (tidCheckBox.Checked)
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.TIDNOTOUTPUT;
+                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.IS_TID_CHECKED;
                 else
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.NOOUTPUTEPCTID;
+                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.NO_CHECKED;
 
                 // As with the idle time, only 1 counts as failure.
                 if (device1.SetHIDWorkParams(startAddress, readlength, inventoryInterval, filterTime, readMode, (byte)epctidorUser, outputSuffix, epctidoroutputEpctidAccess) == 1)
@@ -657,9 +657,9 @@ namespace NorviTor_Demo
                     filterTime = this.HIDfilterTime2.SelectedIndex;
 
                 if (repeatEpcRadioBtn2.Checked)
-                    readMode = (byte)HidRepeatEpcTid.NoOutput;
+                    readMode = (byte)HidRepeatEpcTid.IS_CHECKED_EPC;
                 else
-                    readMode = (byte)HidRepeatEpcTid.Output;
+                    readMode = (byte)HidRepeatEpcTid.IS_CHECKED_TID;
 
                 if (epcRadioBtn2.Checked)
                     epctidorUser = (byte)HidEpcTidUser.EPC;
@@ -677,14 +677,14 @@ namespace NorviTor_Demo
                 else if (commaCheckBox2.Checked)
                     outputSuffix = (byte)HidOutputSuffix.COMMA;
                 else
-                    outputSuffix = (byte)HidOutputSuffix.NOTUSED;
+                    outputSuffix = (byte)HidOutputSuffix.NO_CHECKED;
 
                 if (epcCheckBox2.Checked)
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.EPCNOTOUTPUT;
+                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.IS_CHECKED;
                 else if (tidCheckBox2.Checked)
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.TIDNOTOUTPUT;
+                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.IS_TID_CHECKED;
                 else
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.NOOUTPUTEPCTID;
+                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.NO_CHECKED;
 
                 if (device2.SetHIDWorkParams(startAddress, readlength, inventoryInterval, filterTime, readMode, (byte)epctidorUser, outputSuffix, epctidoroutputEpctidAccess) == 1)
                 {
@@ -756,9 +756,9 @@ namespace NorviTor_Demo
                         commaCheckBox.Checked = false;
                     }
 
-                    if (epctidoroutputEpctidAccess == HidOutputWithout.EPCNOTOUTPUT)
+                    if (epctidoroutputEpctidAccess == HidOutputWithout.IS_CHECKED)
                         epcCheckBox.Checked = true;
-                    else if (epctidoroutputEpctidAccess == HidOutputWithout.TIDNOTOUTPUT)
+                    else if (epctidoroutputEpctidAccess == HidOutputWithout.IS_TID_CHECKED)
                         tidCheckBox.Checked = true;
                     else
                     {

@@ -4,9 +4,7 @@ using System.Threading;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using UHFREADER18;
 using System.Drawing.Imaging;
-using System.Runtime.InteropServices.ObjectiveC;
 using DemoForUHFReaders;
 
 

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
 using System.Configuration;
-using ASReader;
-using ASReaderCallBackFun;
-using UHFAPI;
 
 namespace NorviTor_Demo
 {

@@ -1,5 +1,4 @@
 using NorviTor;
-using NorviTor_Demo.Clusters;
 using System;
 
 using System.ComponentModel;

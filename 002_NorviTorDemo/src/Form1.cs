@@ -9,8 +9,8 @@ namespace NorviTor_Demo
     public partial class Form1 : System.Windows.Forms.Form
     {
         #region Private Fields
-        private NorviTor.Device device1 = new NorviTor.Device();
-        private NorviTor.Device device2 = new NorviTor.Device();
+        private NorviTor.AsReader device1 = new NorviTor.AsReader();
+        private NorviTor.AsReader device2 = new NorviTor.AsReader();
         private string connType = "";
         private uint defaultMinPower = 13;
         private uint defaultMaxPower = 23;
@@ -88,7 +88,7 @@ namespace NorviTor_Demo
                         string portname = ComPort.SelectedItem.ToString();
                         try
                         {
-                            ret = device1.ConnectWithVcp(portname);
+                            ret = device1.ConnectWithVCP(portname);
                         }
                         catch (Exception ex)
                         {
@@ -271,7 +271,7 @@ namespace NorviTor_Demo
                 string portname = ComPort.SelectedItem.ToString();
                 try
                 {
-                    res = device1.ConnectWithVcp(portname);
+                    res = device1.ConnectWithVCP(portname);
                 }
                 catch (Exception ex)
                 {
@@ -371,7 +371,7 @@ namespace NorviTor_Demo
                 string portname = ComPort2.SelectedItem.ToString();
                 try
                 {
-                    res = device2.ConnectWithVcp(portname);
+                    res = device2.ConnectWithVCP(portname);
                 }
                 catch (Exception ex)
                 {
@@ -501,23 +501,23 @@ namespace NorviTor_Demo
 
             if (SELSERVED.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
             else if (SELEPC.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.EPC;
+                bankType = NorviTor.Types.MemBankType.MEM_EPC;
             }
             else if (SELTID.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.TID;
+                bankType = NorviTor.Types.MemBankType.MEM_TID;
             }
             else if (SELUSER.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.User;
+                bankType = NorviTor.Types.MemBankType.MEM_USER;
             }
             else
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
 
             byte[] Epcbyte = new byte[0];
@@ -597,23 +597,23 @@ namespace NorviTor_Demo
 
             if (SELSERVED2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
             else if (SELEPC2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.EPC;
+                bankType = NorviTor.Types.MemBankType.MEM_EPC;
             }
             else if (SELTID2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.TID;
+                bankType = NorviTor.Types.MemBankType.MEM_TID;
             }
             else if (SELUSER2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.User;
+                bankType = NorviTor.Types.MemBankType.MEM_USER;
             }
             else
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
 
             byte[] Epcbyte = new byte[0];
@@ -710,23 +710,23 @@ namespace NorviTor_Demo
 
             if (SELSERVED.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
             else if (SELEPC.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.EPC;
+                bankType = NorviTor.Types.MemBankType.MEM_EPC;
             }
             else if (SELTID.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.TID;
+                bankType = NorviTor.Types.MemBankType.MEM_TID;
             }
             else if (SELUSER.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.User;
+                bankType = NorviTor.Types.MemBankType.MEM_USER;
             }
             else
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
 
             // Offset and length are decimal and the password hexadecimal; an empty password
@@ -788,23 +788,23 @@ namespace NorviTor_Demo
 
             if (SELSERVED2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
             else if (SELEPC2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.EPC;
+                bankType = NorviTor.Types.MemBankType.MEM_EPC;
             }
             else if (SELTID2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.TID;
+                bankType = NorviTor.Types.MemBankType.MEM_TID;
             }
             else if (SELUSER2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.User;
+                bankType = NorviTor.Types.MemBankType.MEM_USER;
             }
             else
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
 
             uint writeRet = device2.ReadMemory(
@@ -845,23 +845,23 @@ namespace NorviTor_Demo
             // radio checked the result is the same.
             if (SELSERVED.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
             else if (SELTID.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.TID;
+                bankType = NorviTor.Types.MemBankType.MEM_TID;
             }
             else if (SELEPC.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.EPC;
+                bankType = NorviTor.Types.MemBankType.MEM_EPC;
             }
             else if (SELUSER.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.User;
+                bankType = NorviTor.Types.MemBankType.MEM_USER;
             }
             else
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
             uint ret = device1.SetSelectMask(
                     bankType,
@@ -898,23 +898,23 @@ namespace NorviTor_Demo
 
             if (SELSERVED2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
             else if (SELTID2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.TID;
+                bankType = NorviTor.Types.MemBankType.MEM_TID;
             }
             else if (SELEPC2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.EPC;
+                bankType = NorviTor.Types.MemBankType.MEM_EPC;
             }
             else if (SELUSER2.Checked)
             {
-                bankType = NorviTor.Types.MemBankType.User;
+                bankType = NorviTor.Types.MemBankType.MEM_USER;
             }
             else
             {
-                bankType = NorviTor.Types.MemBankType.Reserved;
+                bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
             uint ret = device2.SetSelectMask(
                     bankType,
@@ -938,9 +938,9 @@ namespace NorviTor_Demo
         {
             // Defaults used if the reader does not fill the ref values; the form is only updated
             // when the call returns 0.
-            NorviTor.Types.MemBankType bank = NorviTor.Types.MemBankType.Reserved;
-            NorviTor.Types.TargetType target = NorviTor.Types.TargetType.S0;
-            NorviTor.Types.ActionType action = NorviTor.Types.ActionType.ASRT_DSRT_SL;
+            NorviTor.Types.MemBankType bank = NorviTor.Types.MemBankType.MEM_RESERVED;
+            NorviTor.Types.TargetType target = NorviTor.Types.TargetType.SESSION_S0;
+            NorviTor.Types.ActionType action = NorviTor.Types.ActionType.ACTION_ASLINVA_DSLINVB;
             uint startAddr = 0;
             string maskVal = null;
 
@@ -960,15 +960,15 @@ namespace NorviTor_Demo
                 cmbTarget.SelectedValue = target;
                 cmbAction.SelectedValue = action;
 
-                if (bank == NorviTor.Types.MemBankType.TID)
+                if (bank == NorviTor.Types.MemBankType.MEM_TID)
                 {
                     SELTID.Checked = true;
                 }
-                else if (bank == NorviTor.Types.MemBankType.EPC)
+                else if (bank == NorviTor.Types.MemBankType.MEM_EPC)
                 {
                     SELEPC.Checked = true;
                 }
-                else if (bank == NorviTor.Types.MemBankType.User)
+                else if (bank == NorviTor.Types.MemBankType.MEM_USER)
                 {
                     SELUSER.Checked = true;
                 }
@@ -992,9 +992,9 @@ namespace NorviTor_Demo
         /// <param name="e"></param>
         private void btnGetMask_Click2(object sender, EventArgs e)
         {
-            NorviTor.Types.MemBankType bank = NorviTor.Types.MemBankType.Reserved;
-            NorviTor.Types.TargetType target = NorviTor.Types.TargetType.S0;
-            NorviTor.Types.ActionType action = NorviTor.Types.ActionType.ASRT_DSRT_SL;
+            NorviTor.Types.MemBankType bank = NorviTor.Types.MemBankType.MEM_RESERVED;
+            NorviTor.Types.TargetType target = NorviTor.Types.TargetType.SESSION_S0;
+            NorviTor.Types.ActionType action = NorviTor.Types.ActionType.ACTION_ASLINVA_DSLINVB;
             uint startAddr = 0;
             string maskVal = null;
 
@@ -1013,15 +1013,15 @@ namespace NorviTor_Demo
                 cmbTarget2.SelectedValue = target;
                 cmbAction2.SelectedValue = action;
 
-                if (bank == NorviTor.Types.MemBankType.TID)
+                if (bank == NorviTor.Types.MemBankType.MEM_TID)
                 {
                     SELTID2.Checked = true;
                 }
-                else if (bank == NorviTor.Types.MemBankType.EPC)
+                else if (bank == NorviTor.Types.MemBankType.MEM_EPC)
                 {
                     SELEPC2.Checked = true;
                 }
-                else if (bank == NorviTor.Types.MemBankType.User)
+                else if (bank == NorviTor.Types.MemBankType.MEM_USER)
                 {
                     SELUSER2.Checked = true;
                 }
