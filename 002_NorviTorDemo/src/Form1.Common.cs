@@ -22,6 +22,12 @@ namespace NorviTor_Demo
         {
             device1.SetDelegate(ShowTagData, ShowErrorMsg, ShowSuccessMsg, ReceivedCommandData, WhenReadComplete, whenReceivedTriggerHandler);
             device2.SetDelegate(ShowTagData2, ShowErrorMsg2, ShowSuccessMsg2, ReceivedCommandData2, WhenReadComplete2, whenReceivedTriggerHandler2);
+            // The HID interval and filter time combos send their index as the value.
+            foreach (ComboBox combo in new[] { HIDinventoryInterval, HIDfilterTime, HIDinventoryInterval2, HIDfilterTime2 })
+            {
+                combo.Items.AddRange(Enumerable.Range(0, 61).Select(i => (object)i.ToString()).ToArray());
+                combo.SelectedIndex = 0;
+            }
             initForms();
         }
 
