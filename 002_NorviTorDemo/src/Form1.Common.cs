@@ -16,7 +16,7 @@ namespace NorviTor_Demo
 
         /// <summary>
         /// Hands each reader the form's callbacks, so replies reach the screen, then fills the
-        /// combo boxes and the port lists.
+        /// combo boxes and the port lists; each tab's settings wait for its reader's Connect.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {
@@ -29,6 +29,8 @@ namespace NorviTor_Demo
                 combo.SelectedIndex = 0;
             }
             initForms();
+            ControlsEnabled();
+            ControlsEnabled2();
         }
 
         /// <summary>

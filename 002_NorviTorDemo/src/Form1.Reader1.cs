@@ -587,11 +587,11 @@ namespace NorviTor_Demo
             bar.Value = 0;
             bar.Step = 1;
             bar.Maximum = Math.Max(1, (firmwareData.Length + AsPacket.ChunkSize - 1) / AsPacket.ChunkSize);
-            updateWord.Visible = true;
+            updateWord.Visible = bar.Visible = true;
             Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Firmware update: " + files.SelectedItem + ", " + firmwareData.Length + " bytes." + System.Environment.NewLine); Devmes.ScrollToCaret();
             if (!device1.SendCommand(AsPacket.BuildPacket(address, null)))
             {
-                updateWord.Visible = false;
+                updateWord.Visible = bar.Visible = false;
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Firmware update command sent failed." + System.Environment.NewLine); Devmes.ScrollToCaret();
             }
         }
@@ -612,7 +612,7 @@ namespace NorviTor_Demo
             {
                 firmwareData = null;
                 DevmesLog("Firmware update failed at 0x" + data[2].ToString("X2") + ".");
-                this.Invoke(new Action(() => updateWord.Visible = false));
+                this.Invoke(new Action(() => updateWord.Visible = progressBar1.Visible = progressBar2.Visible = false));
                 return;
             }
             if (code == firmwareChunkType)
@@ -644,7 +644,7 @@ namespace NorviTor_Demo
             {
                 firmwareData = null;
                 DevmesLog("Firmware update finished.");
-                this.Invoke(new Action(() => updateWord.Visible = false));
+                this.Invoke(new Action(() => updateWord.Visible = progressBar1.Visible = progressBar2.Visible = false));
                 return;
             }
             device1.SendCommand(AsPacket.BuildPacket(next, payload));

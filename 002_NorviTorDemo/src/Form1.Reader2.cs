@@ -587,11 +587,11 @@ namespace NorviTor_Demo
             bar.Value = 0;
             bar.Step = 1;
             bar.Maximum = Math.Max(1, (firmwareData2.Length + AsPacket.ChunkSize - 1) / AsPacket.ChunkSize);
-            updateWord2.Visible = true;
+            updateWord2.Visible = bar.Visible = true;
             Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Firmware update: " + files.SelectedItem + ", " + firmwareData2.Length + " bytes." + System.Environment.NewLine); Devmes2.ScrollToCaret();
             if (!device2.SendCommand(AsPacket.BuildPacket(address, null)))
             {
-                updateWord2.Visible = false;
+                updateWord2.Visible = bar.Visible = false;
                 Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Firmware update command sent failed." + System.Environment.NewLine); Devmes2.ScrollToCaret();
             }
         }
@@ -612,7 +612,7 @@ namespace NorviTor_Demo
             {
                 firmwareData2 = null;
                 DevmesLog2("Firmware update failed at 0x" + data[2].ToString("X2") + ".");
-                this.Invoke(new Action(() => updateWord2.Visible = false));
+                this.Invoke(new Action(() => updateWord2.Visible = progressBar1_2.Visible = progressBar2_2.Visible = false));
                 return;
             }
             if (code == firmwareChunkType2)
@@ -644,7 +644,7 @@ namespace NorviTor_Demo
             {
                 firmwareData2 = null;
                 DevmesLog2("Firmware update finished.");
-                this.Invoke(new Action(() => updateWord2.Visible = false));
+                this.Invoke(new Action(() => updateWord2.Visible = progressBar1_2.Visible = progressBar2_2.Visible = false));
                 return;
             }
             device2.SendCommand(AsPacket.BuildPacket(next, payload));

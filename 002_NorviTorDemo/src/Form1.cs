@@ -148,10 +148,11 @@ namespace NorviTor_Demo
         private void PasswordPopupWindow_ClosePasswordWindow(object? sender, bool e)
         {
             // Debug mode can only be switched on here; a false result leaves an earlier true value
-            // in place.
+            // in place. Debug mode offers the tag Status button.
             if(e)
             {
                 isDebug = e;
+                btnGetTagStatus.Enabled = isDebug;
             }
         }
 
@@ -867,7 +868,7 @@ namespace NorviTor_Demo
                     bankType,
                      (NorviTor.Types.TargetType) cmbTarget.SelectedValue,
                      (NorviTor.Types.ActionType)cmbAction.SelectedValue,
-                    Convert.ToUInt32(maskStartAddress.Text, 16),
+                    Convert.ToUInt32(maskStartAddress.Text),
                     maskvalue);
             if (ret == 1)
             {
@@ -920,7 +921,7 @@ namespace NorviTor_Demo
                     bankType,
                      (NorviTor.Types.TargetType)cmbTarget2.SelectedValue,
                      (NorviTor.Types.ActionType)cmbAction2.SelectedValue,
-                    Convert.ToUInt32(maskStartAddress2.Text, 16),
+                    Convert.ToUInt32(maskStartAddress2.Text),
                     maskvalue);
             if (ret == 1)
             {
@@ -955,7 +956,6 @@ namespace NorviTor_Demo
             if (ret == 0)
             {
                 txtSelectedTag.Text = maskVal;
-                // Shown in decimal, while the set handler parses this box as hexadecimal.
                 maskStartAddress.Text = startAddr.ToString();
                 cmbTarget.SelectedValue = target;
                 cmbAction.SelectedValue = action;

@@ -19,6 +19,9 @@ namespace NorviTor.Tests
         private readonly Process xvfb;
         private Form form;
 
+        /// <summary>The buttons of both tabs that could be pressed before either reader was connected.</summary>
+        public string[] PressableBeforeConnect;
+
         public DemoForm()
         {
             if (string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")))
@@ -57,12 +60,46 @@ namespace NorviTor.Tests
         }
 
         /// <summary>
-        /// Clicks a button, also on a tab page that is not shown (PerformClick skips those).
+        /// Clicks a button as a user would: brings the tab pages it lies on to the front, then
+        /// presses it, and fails the test when it cannot be pressed (disabled or hidden).
         /// </summary>
         public void Click(string button)
         {
-            var onClick = typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            Ui(() => onClick.Invoke(Get<Button>(button), new object[] { EventArgs.Empty }));
+            Ui(() =>
+            {
+                Assert.True(Show(Get<Button>(button)), button + " can be pressed");
+                Get<Button>(button).PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Whether a user could press the control, once its tab pages are brought to the front.
+        /// </summary>
+        public bool CanPress(string control)
+        {
+            return Ui(() => Show(Get<Control>(control)));
+        }
+
+        /// <summary>
+        /// Holds the left mouse button down on the control (its long press takes two seconds).
+        /// </summary>
+        public void PressAndHold(string control)
+        {
+            var onMouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
+            Ui(() =>
+            {
+                Assert.True(Show(Get<Control>(control)), control + " can be pressed");
+                onMouseDown.Invoke(Get<Control>(control), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            });
+        }
+
+        private static bool Show(Control control)
+        {
+            for (Control c = control; c.Parent != null; c = c.Parent)
+            {
+                if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            }
+            return control.Enabled && control.Visible;
         }
 
         public void SetText(string control, string text)

@@ -20,6 +20,7 @@ namespace NorviTor.Tests
             f = form;
             if (f.Ui(() => f.Get<Button>("Connect").Enabled))
             {
+                f.PressableBeforeConnect = new[] { "GetPower", "GetPower2" }.Where(f.CanPress).ToArray();
                 f.Connect("", f.Reader1);
                 f.Connect("2", f.Reader2);
             }
@@ -42,6 +43,12 @@ namespace NorviTor.Tests
         }
 
         [Fact]
+        public void SettingsWaitForTheirReadersConnect()
+        {
+            Assert.Empty(f.PressableBeforeConnect);
+        }
+
+        [Fact]
         public void SetterValueReachesTheReader()
         {
             f.Ui(() => f.Get<ComboBox>("cmbBuzzer2").SelectedValue = Buzzer.HIGH);
@@ -55,6 +62,23 @@ namespace NorviTor.Tests
             Assert.Equal(("CHANNEL_4", 4), (f.Text("cmbChannel"), f.Ui(() => f.Get<ComboBox>("cmbChannel").Items.Count)));
             f.Ui(() => f.Get<ComboBox>("cmbRegion").SelectedValue = RegionType.REGION_JAPAN);
             f.Click("btnSetRegion");
+        }
+
+        [Fact]
+        public void MaskStartAddressComesBackAsTyped()
+        {
+            foreach (string tab in new[] { "", "2" })
+            {
+                f.SetText("txtSelectedTag" + tab, "300833B2DDD9014000000001");
+                f.SetText("maskStartAddress" + tab, "10");
+                for (int round = 0; round < 2; round++)
+                {
+                    f.Click("btnSelectMask" + tab);
+                    f.SetText("maskStartAddress" + tab, "");
+                    f.Click("btnGetMask" + tab);
+                    Assert.Equal("10", f.Text("maskStartAddress" + tab));
+                }
+            }
         }
 
         [Fact]
@@ -97,6 +121,17 @@ namespace NorviTor.Tests
             f.SetText("ReadLenth", "1");
             f.Click("ReadTag");
             Assert.True(f.WaitLog("", "READ_TYPE_C_TAG_DATA"));
+
+            // Status is offered in debug mode only: a long press on Firmware Update asks for its password.
+            Assert.False(f.CanPress("btnGetTagStatus"));
+            f.PressAndHold("grpFirmwareUpdate");
+            Assert.True(StandInReader.WaitFor(() => f.Ui(() => f.Get<Form>("passwordPopupWindow").Visible), 10000));
+            f.Ui(() =>
+            {
+                Form popup = f.Get<Form>("passwordPopupWindow");
+                popup.Controls["txtPassword"].Text = NorviTor_Demo.PasswordPopup.DebugPassword;
+                ((Button)popup.Controls["btnOk"]).PerformClick();
+            });
             f.Click("btnGetTagStatus");
             Assert.True(f.WaitLog("", "Tag Status: UnLock"));
 
@@ -113,7 +148,11 @@ namespace NorviTor.Tests
             File.WriteAllBytes(Path.Combine(Application.StartupPath, "test-firmware.bin"), image);
             f.Click("btnGetBins");
             f.Ui(() => f.Get<ComboBox>("cmbBinFiles").SelectedItem = "test-firmware.bin");
-            f.Click("btnFirmwareUpdate");
+            Assert.True(f.Ui(() =>
+            {
+                f.Click("btnFirmwareUpdate");
+                return f.Get<ProgressBar>("progressBar1").Visible;
+            }), "the bar shows while the update runs");
             Assert.True(f.WaitLog("", "Firmware update finished."));
             Assert.Equal(image, File.ReadAllBytes(f.Reader1.StatePrefix + ".firmware.bin"));
             Assert.Equal(4, f.Ui(() => f.Get<ProgressBar>("progressBar1").Value));

@@ -30,7 +30,9 @@ namespace NorviTor.Tests
         public void InventoryReportsTagsThenReadComplete()
         {
             Assert.Equal(0u, r.StartInventory(true, 0, 0, 1, true));
-            Assert.True(StandInReader.WaitFor(() => s.ReadComplete));
+            // Each frame reaches its callback on a pool thread of its own, so the end of the read
+            // may come before the last tags.
+            Assert.True(StandInReader.WaitFor(() => s.ReadComplete && StandInReader.Snapshot(s.Tags).Any(t => t.tagdata.epc == "300833B2DDD9014000000001")));
             var tags = StandInReader.Snapshot(s.Tags);
             Assert.Contains(tags, t => t.tagdata.epc == "300833B2DDD9014000000001" && t.tagdata.pc == "3000" && t.antenna == "S1");
             Assert.All(tags, t => Assert.StartsWith("-", t.rssi));
@@ -41,7 +43,7 @@ namespace NorviTor.Tests
         public void InventoryStopsAtTheTagCount()
         {
             r.StartInventory(false, 2, 0, 0, true);
-            Assert.True(StandInReader.WaitFor(() => s.ReadComplete));
+            Assert.True(StandInReader.WaitFor(() => s.ReadComplete && StandInReader.Snapshot(s.Tags).Count >= 2));
             Assert.Equal(2, StandInReader.Snapshot(s.Tags).Count);
         }
 
