@@ -107,6 +107,7 @@ namespace NorviTor.Tests
             Reader.DisConnect();
             if (!process.HasExited) process.Kill();
             process.WaitForExit(5000);
+            File.Delete(Port); // socat, killed, leaves its link behind
         }
     }
 }
