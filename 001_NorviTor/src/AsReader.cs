@@ -178,11 +178,11 @@ namespace NorviTor
         /// <summary>
         /// Returns 0 once the port is open and ASR_COMMON_FAIL otherwise. A name that does not
         /// contain "COM" is also put through the numeric check on the text after its fourth
-        /// character.
+        /// character, and refused when it is shorter.
         /// </summary>
         public uint ConnectWithVCP(String comPort)
         {
-            if (!comPort.Contains("COM") && !(astool.IsNumberic(comPort.Substring(4))))
+            if (!comPort.Contains("COM") && (comPort.Length < 4 || !(astool.IsNumberic(comPort.Substring(4)))))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -666,11 +666,11 @@ namespace NorviTor
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
 
-            UInt16 mask_length = (UInt16)(selectMask.Length / 2);
+            UInt16 mask_length = (UInt16)(selectMask.Length * 8);
             Tools cmdData = new Tools();
 
             //set select mask
-            byte[] szData = new byte[] { 0x01, (byte)target, (byte)action, (byte)memBank, (byte)((((startAddressWord * 16) & 0xFF00) >> 8) & 0xFF), (byte)((startAddressWord * 16) & 0xFF), (byte)(mask_length * 16) };
+            byte[] szData = new byte[] { 0x01, (byte)target, (byte)action, (byte)memBank, (byte)((((startAddressWord * 16) & 0xFF00) >> 8) & 0xFF), (byte)((startAddressWord * 16) & 0xFF), (byte)mask_length };
             cmdData.Append(szData);
             if (selectMask.Length != 0)
             {

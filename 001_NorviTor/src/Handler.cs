@@ -2638,11 +2638,9 @@ namespace NorviTor
                         sbRes.AppendLine(s[7] + s[8]);
 
                         sbRes.Append("EPC : ");
-                        // j is the payload length, so the loop runs from the byte after the PC to
-                        // past the end of the payload by two entries, because the EPC starts at
-                        // s[9].
+                        // j is the payload length; the EPC starts at s[9], after the 2-byte PC.
                         int j = ((Convert.ToByte(s[5], 16) << 8) + Convert.ToByte(s[6], 16));
-                        for (i = 0; i < j; i++)
+                        for (i = 0; i < j - 2; i++)
                         {
                             sbRes.Append(s[9 + i] + " ");
                         }
@@ -2893,11 +2891,9 @@ namespace NorviTor
                         sbRes.Append("Start Q Value = ");
                         sbRes.AppendLine(Convert.ToByte(s[8], 16).ToString());
                         sbRes.Append("Maximum Q Value = ");
-                        // In this reply, byte 3 is the maximum Q and byte 2 the minimum Q, the
-                        // reverse of the order the set command is printed in.
-                        sbRes.AppendLine(Convert.ToByte(s[10], 16).ToString());
-                        sbRes.Append("Minimum Q Value = ");
                         sbRes.AppendLine(Convert.ToByte(s[9], 16).ToString());
+                        sbRes.Append("Minimum Q Value = ");
+                        sbRes.AppendLine(Convert.ToByte(s[10], 16).ToString());
 
                         sRes = sbRes.ToString();
                         sbRes.Clear();
@@ -3698,7 +3694,7 @@ namespace NorviTor
                             if (found_tid_flag)
                             {
 
-                                if ((Data[7] << 8 + Data[8] >> 7) > 0) found_long_data = true;
+                                if (((Data[7] << 8) + Data[8] >> 7) > 0) found_long_data = true;
 
                                 if (found_long_data)
                                     readStringData = readDataBlock.ToString().Substring(8);
@@ -3794,7 +3790,7 @@ namespace NorviTor
                             if (found_tid_flag)
                             {
 
-                                if ((Data[7] << 8 + Data[8] >> 7) > 0) found_long_data = true;
+                                if (((Data[7] << 8) + Data[8] >> 7) > 0) found_long_data = true;
 
                                 if (found_long_data)
                                     readStringData = readStringTemp.Substring(8);
@@ -3904,7 +3900,7 @@ namespace NorviTor
                             if (found_tid_flag)
                             {
 
-                                if ((Data[10] << 8 + Data[11] >> 7) > 0) found_long_data = true;
+                                if (((Data[10] << 8) + Data[11] >> 7) > 0) found_long_data = true;
 
                                 if (found_long_data)
                                     readStringData = readStringTemp.Substring(8);

@@ -34,9 +34,8 @@ namespace NorviTor
         //Access: Sio
         public bool Open(string Adress)
         {
-            // Handlers are attached before sio.Open because Sio copies its current subscribers
-            // onto the port when it opens. Removing first keeps repeated Open calls from adding a
-            // handler twice, and removing one that is not attached does nothing.
+            // Removing first keeps repeated Open calls from adding a handler twice, and removing
+            // one that is not attached does nothing.
             sio.DataReceived -= SioDataReceived;
             sio.DataReceived -= SioCommandDataReceived;
             sio.DataReceived += SioDataReceived;
@@ -119,6 +118,7 @@ namespace NorviTor
             if (!(sio.Send(buf.GetByteArray())))
             {
                 // sio error
+                return false;
             }
 
             // wait for packet received with timeout
@@ -201,7 +201,7 @@ namespace NorviTor
             }
 
             // now parse complete packets for response or notification
-            while (m_oByteRxPkt.Length > 8)		// minimum length of rcp packet
+            while (m_oByteRxPkt.Length >= 8)		// minimum length of rcp packet
             {
                 // check if whole packet is in buffer
                 int nLength = (m_oByteRxPkt.GetAt(3) << 8) + m_oByteRxPkt.GetAt(4);
@@ -214,9 +214,6 @@ namespace NorviTor
                     {
                         // disable packet receive timeout func
                         RxCheckTimer.Stop();
-                        // Marks the frame as received even when its CRC fails. The flag below
-                        // records that separately.
-                        m_bRcpReceivedPacket = true;
 
                         Tools temppkt = new Tools(m_oByteRxPkt.GetByteArray(0, nLength + 8));
 
@@ -231,6 +228,9 @@ namespace NorviTor
                         {
                             m_bRcpReceivedPacketCrcError = false;
                         }
+                        // Marks the frame as received even when its CRC fails, once the flag above
+                        // records that, so a waiter never reads the flag of an earlier frame.
+                        m_bRcpReceivedPacket = true;
 
                         //Interperate packet
                         if (!ParseRxData(temppkt))

@@ -56,7 +56,7 @@ namespace NorviTor
             if (Result)
             {
                 // Attach event
-                mSio.DataReceived += this.DataReceived;
+                mSio.DataReceived += SioDataReceived;
             }
 
             return Result;
@@ -107,8 +107,16 @@ namespace NorviTor
                 mSio.Close();
 
                 // Remove event
-                mSio.DataReceived -= this.DataReceived;
+                mSio.DataReceived -= SioDataReceived;
             }
+        }
+
+        /// <summary>
+        /// Raises DataReceived to the subscribers it has when the bytes arrive.
+        /// </summary>
+        private void SioDataReceived(object sender, byteEventArg e)
+        {
+            DataReceived?.Invoke(sender, e);
         }
 
         public void Flush()

@@ -364,10 +364,10 @@ namespace NorviTor
             Permanent_Open_USER_Area = 0x0C01,
             Permanent_Lock_USER_Area = 0x0C03,
             Open_KillPassword_Area = 0x080000,
-            Lock_KillPassword_Area = 0x0802,
-            Permanent_Open_KillPassword_Area = 0x0C01,
+            Lock_KillPassword_Area = 0x080200,
+            Permanent_Open_KillPassword_Area = 0x0C0100,
             Permanent_Lock_KillPassword_Area = 0xC0300,
-            Open_AccessPassword_Area = 0x0200,
+            Open_AccessPassword_Area = 0x20000,
             Lock_AccessPassword_Area = 0x20080,
             Permanent_Open_AccessPassword_Area = 0x30040,
             Permanent_Lock_AccessPassword_Area = 0x300C0

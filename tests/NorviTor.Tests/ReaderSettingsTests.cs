@@ -173,6 +173,10 @@ namespace NorviTor.Tests
             r.GetSelectMask(ref bank, ref target, ref action, ref start, ref mask);
             Assert.Equal((MemBankType.MEM_EPC, TargetType.SL_FLAG, ActionType.ACTION_NOTHING_DSLINVB, 2u, "300833B2"),
                          (bank, target, action, start, mask));
+            // A mask of an odd number of bytes keeps its last byte.
+            r.SetSelectMask(MemBankType.MEM_EPC, TargetType.SL_FLAG, ActionType.ACTION_NOTHING_DSLINVB, 2, new byte[] { 0x30 });
+            r.GetSelectMask(ref bank, ref target, ref action, ref start, ref mask);
+            Assert.Equal("30", mask);
             Assert.Equal(0u, r.SetSelectionEnable(SelectionEnable.ENABLE));
             r.GetSelectionEnable(ref enable);
             Assert.Equal(SelectionEnable.ENABLE, enable);

@@ -40,6 +40,20 @@ namespace NorviTor.Tests
         }
 
         [Fact]
+        public void InventoryCutsTheEpcAfterTheExtendedPc()
+        {
+            using (var own = new StandInReader())
+            {
+                // PC 3200 sets the XI bit, so the word after it, 0080, is read as the XPC.
+                own.Reader.WriteMemory(MemBankType.MEM_EPC, 1, 0, new byte[] { 0x32, 0x00, 0x00, 0x80 }, Epc(1));
+                Assert.True(own.WaitSuccess(0x46));
+                own.Reader.StartInventory(false, 0, 0, 1, true);
+                Assert.True(StandInReader.WaitFor(() => StandInReader.Snapshot(own.Tags).Any(t => t.tagdata.pc == "3200")));
+                Assert.Equal("33B2DDD9014000000001", StandInReader.Snapshot(own.Tags).First(t => t.tagdata.pc == "3200").tagdata.epc);
+            }
+        }
+
+        [Fact]
         public void InventoryStopsAtTheTagCount()
         {
             r.StartInventory(false, 2, 0, 0, true);
