@@ -479,13 +479,16 @@ namespace NorviTor_Demo
                     grpOtherSetting.Enabled = true;
                     grpAutoInventory.Enabled = true;
 
-                    // The timestamp is appended to the name each time, so FileName grows with
-                    // every run, for example "a" becomes "a_20240101120000000.csv" and then that
-                    // name plus another suffix.
+                    // The timestamp is appended to FileName, which ExportCSV clears again, so
+                    // each run's name is "_20240101120000000.csv" with its own time.
                     FileName = FileName + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + ".csv";
 
-                    // This blocks the UI thread for 200 ms before the export.
-                    Thread.Sleep(200);
+                    // Waits 200 ms before the export, letting the table take the read's last tags,
+                    // whose updates wait for this thread.
+                    for (int wait = Environment.TickCount + 200; Environment.TickCount < wait; Thread.Sleep(10))
+                    {
+                        Application.DoEvents();
+                    }
 
                     ExportCSV(FileName);
                 }
@@ -521,7 +524,10 @@ namespace NorviTor_Demo
                     // reader's when both finish in the same millisecond.
                     FileName2 = FileName2 + "_" + DateTime.Now.ToString("yyyyMMddHHmmssfff") + "_D2.csv";
 
-                    Thread.Sleep(200);
+                    for (int wait = Environment.TickCount + 200; Environment.TickCount < wait; Thread.Sleep(10))
+                    {
+                        Application.DoEvents();
+                    }
 
                     ExportCSV2(FileName2);
                 }
@@ -608,7 +614,8 @@ namespace NorviTor_Demo
         }
 
         /// <summary>
-        /// Accepts read times from 10 to 40000 inclusive; an empty string returns false.
+        /// Accepts read times from 10 to 40000 inclusive; an empty or non-numeric string returns
+        /// false.
         /// </summary>
         private Boolean checkReadTime(string readTime)
         {
@@ -617,7 +624,7 @@ namespace NorviTor_Demo
             {
                 return false;
             }
-            else if ((Convert.ToUInt32(timeVaule) < 10) || (Convert.ToUInt32(timeVaule) > 40000))
+            else if (!UInt32.TryParse(timeVaule, out uint time) || (time < 10) || (time > 40000))
             {
                 return false;
             }

@@ -497,8 +497,8 @@ namespace NorviTor_Demo
         /// <summary>
         /// Inventory is stopped before the CSV export, so the result file is final, and before
         /// disconnecting. The two readers' file names differ in format: reader 1 appends
-        /// "_timestamp.csv", reader 2 appends "timestamp_D2.csv". FileName is extended in place, so
-        /// the suffix accumulates if this runs more than once.
+        /// "_timestamp.csv", reader 2 appends "timestamp_D2.csv". ExportCSV clears FileName again,
+        /// so the suffix does not accumulate.
         /// </summary>
         private void NorviTor_Demo_FormClosing(object sender, FormClosingEventArgs e)
         {

@@ -373,8 +373,8 @@ namespace NorviTor_Demo
         }
 
         /// <summary>
-        /// An empty string is rejected before any conversion. Otherwise the text is parsed as an
-        /// unsigned number and must fall within 0..99.
+        /// An empty string is rejected before any conversion. Otherwise the text must be an
+        /// unsigned number within 0..99.
         /// </summary>
         private bool checkRssiMax(string rssiMaxval)
         {
@@ -382,7 +382,7 @@ namespace NorviTor_Demo
             {
                 return false;
             }
-            if (Convert.ToUInt32(rssiMaxval) < 0 || Convert.ToUInt32(rssiMaxval) > 99)
+            if (!UInt32.TryParse(rssiMaxval, out uint rssiMax) || rssiMax > 99)
             {
                 return false;
             }
@@ -822,8 +822,9 @@ namespace NorviTor_Demo
                 {
                     this.labletest.Text = "不满足触发";
                 }
-                // The daily flag clears only on a tick that lands exactly on 00:00:00.
-                if (serverTime.Hour + serverTime.Minute + serverTime.Second == 0)
+                // The daily flag clears on any tick outside the window, so the next day's window
+                // starts again.
+                if (serverTime < startTime || serverTime >= endTime)
                 {
                     this.TodatAutoStart = false;
                 }
@@ -928,7 +929,7 @@ namespace NorviTor_Demo
                 {
                     this.labletest2.Text = "不满足触发";
                 }
-                if (serverTime.Hour + serverTime.Minute + serverTime.Second == 0)
+                if (serverTime < startTime || serverTime >= endTime)
                 {
                     this.TodatAutoStart2 = false;
                 }

@@ -114,7 +114,7 @@ namespace NorviTor_Demo
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("Error reconnecting to COM port: " + ex.Message);
+                    Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Error reconnecting to COM port: " + ex.Message + System.Environment.NewLine); Devmes.ScrollToCaret();
                 }
             }
         }
@@ -136,6 +136,7 @@ namespace NorviTor_Demo
                 passwordPopupWindow.ClosePasswordWindow += PasswordPopupWindow_ClosePasswordWindow;
                 passwordPopupWindow.StartPosition = FormStartPosition.CenterParent;
                 passwordPopupWindow.ShowDialog();
+                passwordPopupWindow.Dispose();
             }));
 
 
@@ -280,12 +281,11 @@ namespace NorviTor_Demo
                     return;
                 }
 
-                // A non-zero connect result is only logged; the method does not return here, so
-                // the settings reads below still run against the unconnected reader, and the
-                // failure check further down requires res == 0.
+                // A non-zero connect result is logged and leaves the reader unconnected.
                 if (res != 0)
                 {
                     Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Connect failed." + System.Environment.NewLine); Devmes.ScrollToCaret();
+                    return;
                 }
             }
             else
@@ -346,7 +346,6 @@ namespace NorviTor_Demo
 
                 return;
             }
-            // Reached with res != 0 too, so a failed open can still end with isConnected set true.
             isConnected = true;
             // A manual connect cancels any pending reconnect-after-wake.
             _resume = false;
@@ -383,6 +382,7 @@ namespace NorviTor_Demo
                 if (res != 0)
                 {
                     Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Connect failed." + System.Environment.NewLine); Devmes2.ScrollToCaret();
+                    return;
                 }
             }
             else

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -70,6 +71,19 @@ namespace NorviTor.Tests
                 Assert.True(Show(Get<Button>(button)), button + " can be pressed");
                 Get<Button>(button).PerformClick();
             });
+        }
+
+        /// <summary>
+        /// Clicks a button as Click does, then presses OK on the message box that its handler
+        /// shows.
+        /// </summary>
+        public void ClickAndAnswer(string button)
+        {
+            Ui(() => Assert.True(Show(Get<Button>(button)), button + " can be pressed"));
+            form.BeginInvoke(new Action(() => Get<Button>(button).PerformClick()));
+            Form box = null;
+            Assert.True(StandInReader.WaitFor(() => (box = Ui(() => Application.OpenForms.Cast<Form>().FirstOrDefault(o => o != form && o.Visible))) != null), "a message box");
+            Ui(() => box.Controls.OfType<Button>().First().PerformClick());
         }
 
         /// <summary>

@@ -89,12 +89,14 @@ namespace NorviTor.Tests
             f.SetText("TextExportPath", export);
             f.Click("btn_setExportPath");
             f.Click("btnClear");
-            f.SetText("txtInventoryRound", "2");
+            f.SetText("txtInventoryRound", "1");
             f.Click("StartInventory");
             Assert.True(StandInReader.WaitFor(() => Directory.GetFiles(export, "*.csv").Length == 1, 10000));
-            Assert.Equal(("Start", "5", "10"), (f.Text("StartInventory"), f.Text("lblAllTagCnt"), f.Text("lblTotalSingulation")));
-            string csv = File.ReadAllText(Directory.GetFiles(export).Single());
-            Assert.Contains("300833B2DDD9014000000001", csv);
+            Assert.Equal(("Start", "5", "5"), (f.Text("StartInventory"), f.Text("lblAllTagCnt"), f.Text("lblTotalSingulation")));
+            // The file holds every tag of the read, even those that came just before its end.
+            var rows = File.ReadAllLines(Directory.GetFiles(export).Single()).Skip(1).Select(l => l.Split('\t')).ToArray();
+            Assert.Equal(Enumerable.Range(1, 5).Select(n => ("300833B2DDD90140000000" + n.ToString("00"), "1")),
+                         rows.Select(r => (r[2], r[4])).OrderBy(r => r.Item1));
             f.SetText("txtInventoryRound", "0");
             Directory.Delete(export, true);
         }
@@ -108,6 +110,39 @@ namespace NorviTor.Tests
             Assert.True(f.WaitLog("", "Parameter error: Tag Count."));
             Assert.Equal("Start", f.Text("StartInventory"));
             Assert.False(f.Get<bool>("m_bInventory"));
+
+            // Text pasted past the digits-only filters is refused with a warning.
+            f.SetText("txtRssiMaxVal", "-70");
+            f.ClickAndAnswer("btnSetRSSIThreshold");
+            Assert.True(f.WaitLog("", "Please input correct RSSI Threshold"));
+            f.SetText("txtReadTime2", "abc");
+            f.ClickAndAnswer("button20");
+            Assert.True(f.WaitLog("2", "Please input correct read time"));
+        }
+
+        [Fact]
+        public void FailedConnectLeavesTheTabDisconnected()
+        {
+            // The port combo lists this link, but ConnectWithVCP refuses a name without "COM".
+            string port = "/dev/ttyUSB_T" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            System.Diagnostics.Process.Start("ln", "-sf /dev/null " + port).WaitForExit();
+            try
+            {
+                foreach (var (tab, reader) in new[] { ("", f.Reader1), ("2", f.Reader2) })
+                {
+                    f.Click("btnDisconnect" + tab);
+                    f.Click("SearchPortBtn" + tab);
+                    f.Ui(() => f.Get<ComboBox>("ComPort" + tab).SelectedItem = port);
+                    f.Click("Connect" + tab);
+                    Assert.True(f.WaitLog(tab, "Connect failed."));
+                    Assert.Equal((true, false), (f.CanPress("Connect" + tab), f.CanPress("GetPower" + tab)));
+                    f.Connect(tab, reader);
+                }
+            }
+            finally
+            {
+                File.Delete(port);
+            }
         }
 
         [Fact]
