@@ -2,7 +2,7 @@ namespace NorviTor_Demo
 {
     partial class Form1
     {
-        private void InitializeComponentPart6(){
+        private void InitializeReader2OperationTag(){
             this.button27.Name = "button27";
             this.button27.Size = new System.Drawing.Size(102, 29);
             this.button27.TabIndex = 72;

@@ -2,7 +2,7 @@ namespace NorviTor_Demo
 {
     partial class Form1
     {
-        private void InitializeComponentPart5()
+        private void InitializeReader2InventoryAndBasic()
         {
             this.updateWord2.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.updateWord2.AutoSize = true;

@@ -12,7 +12,7 @@ namespace NorviTor_Demo
         /// <summary>
         /// Lays out the lock, read/write/kill, tag selection and HID setting controls.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeReader1OperationTagAndHid()
         {
             this.LockTag.Controls.Add(this.cbActionAccess2);
             this.LockTag.Controls.Add(this.label23);

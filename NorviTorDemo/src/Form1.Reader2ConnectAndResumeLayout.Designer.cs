@@ -16,7 +16,7 @@ public partial class Form1 : Form
 	/// <summary>
 	/// Resumes all container layouts, so run it after every control is added.
 	/// </summary>
-	private void InitializeComponentPart8()
+	private void InitializeReader2ConnectAndResumeLayout()
 	{
 		ComponentResourceManager resources = new ComponentResourceManager(typeof(Form1));
 		this.SearchPortBtn2.Name = "SearchPortBtn2";

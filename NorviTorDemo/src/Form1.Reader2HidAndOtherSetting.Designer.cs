@@ -9,7 +9,7 @@ namespace NorviTor_Demo
         /// <summary>
         /// Lays out the HID and Other Setting tabs; checkbox groups share CheckedChanged handlers.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeReader2HidAndOtherSetting()
         {
             tabPageHIDSetting2.Name = "tabPageHIDSetting2";
             tabPageHIDSetting2.Padding = new Padding(4);

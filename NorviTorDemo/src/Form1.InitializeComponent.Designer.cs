@@ -13,7 +13,8 @@ namespace NorviTor_Demo
     public partial class Form1 : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Creates every control for both device tabs, then calls Part2 through Part8 in order.
+        /// Creates every control for both device tabs and lays out reader 1's Inventory Data tab,
+        /// then calls the layout of the other sections in order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1015,13 +1016,13 @@ namespace NorviTor_Demo
             this.gbAnt.Controls.Add(this.txtInventoryRound);
             this.gbAnt.Controls.Add(this.label30);
             this.gbAnt.Controls.Add(this.txtElapsedTime);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
-            this.InitializeComponentPart8();
+            this.InitializeReader1Basic();
+            this.InitializeReader1OperationTagAndHid();
+            this.InitializeReader1OtherSettingAndConnect();
+            this.InitializeReader2InventoryAndBasic();
+            this.InitializeReader2OperationTag();
+            this.InitializeReader2HidAndOtherSetting();
+            this.InitializeReader2ConnectAndResumeLayout();
         }
     }
 }

@@ -2,7 +2,7 @@ namespace NorviTor_Demo
 {
     public partial class Form1
     {
-        private void InitializeComponentPart2()
+        private void InitializeReader1Basic()
         {
             gbAnt.Controls.Add(label29);
             gbAnt.Controls.Add(txtTagCount);

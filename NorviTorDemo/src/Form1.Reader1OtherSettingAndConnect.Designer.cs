@@ -4,7 +4,7 @@ namespace NorviTor_Demo
 {
     partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void InitializeReader1OtherSettingAndConnect()
         {
             this.HIDstartAddress.TabIndex = 13;
             this.HIDstartAddress.Text = "0";
