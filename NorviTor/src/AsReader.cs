@@ -212,16 +212,15 @@ namespace NorviTor
         }
 
         /// <summary>
-        /// Returns 0 if the stop packet went out and 1 if it did not, which differs from the
-        /// ASR_COMMON_FAIL used elsewhere.
+        /// Returns 0 if the stop packet went out and ASR_COMMON_FAIL if it did not.
         /// </summary>
         public uint StopInventory()
         {
-            if (handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x37, null)))
+            if (handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_STOP_AUTO_READ_EX, null)))
             {
                 return 0;
             }
-            return 1;
+            return (uint)ReturnCode.ASR_COMMON_FAIL;
         }
 
         /// <summary>
@@ -291,7 +290,7 @@ namespace NorviTor
                 handler.ReadTagMemEpc += epcData[i].ToString("X02");
             }
 
-            handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x29, cmdData.GetByteArray()));
+            handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_READ_C_DT, cmdData.GetByteArray()));
             return 0;
         }
 
@@ -380,14 +379,14 @@ namespace NorviTor
                     {
                         // A success code equal to the write command byte (0x46) means the plain
                         // write with password 0 went through, so the EPC bank is open.
-                        if (retSuccessCode == 0x46)
+                        if (retSuccessCode == RcpConstHandler.RCP_CMD_WRIT_C_DT)
                         {
                             return ReturnTagStatus(Types.TagStatus.UnLock);
                         }
 
                         // Error 4 on the first write is the only path that goes on to probe
                         // further. Any other outcome is reported as Error.
-                        if (retErrorCode == 4)
+                        if (retErrorCode == (uint)Types.ErrorCode.MEMORY_LOCKED)
                         {
                             returnResult = false;
                             isSuccess = false;
@@ -435,7 +434,7 @@ namespace NorviTor
                                     {
                                         // The read was refused with the same error 4, so the read
                                         // is taken to mean Lock.
-                                        if (retErrorCode == 4)
+                                        if (retErrorCode == (uint)Types.ErrorCode.MEMORY_LOCKED)
                                         {
                                             return ReturnTagStatus(Types.TagStatus.Lock);
                                         }
@@ -446,7 +445,7 @@ namespace NorviTor
                                     }
                                     else
                                     {
-                                        if (retSuccessCode == 0x29)
+                                        if (retSuccessCode == RcpConstHandler.RCP_CMD_READ_C_DT)
                                         {
                                             // All zeros read back means the password is zero, yet
                                             // the write with zero was still refused, and this is
@@ -496,11 +495,11 @@ namespace NorviTor
                                                         // The write succeeded once the password was given,
                                                         // so the bank is locked but can still be written
                                                         // with the password.
-                                                        if (retSuccessCode == 0x46)
+                                                        if (retSuccessCode == RcpConstHandler.RCP_CMD_WRIT_C_DT)
                                                         {
                                                             return ReturnTagStatus(Types.TagStatus.Lock);
                                                         }
-                                                        else if (retErrorCode == 4)
+                                                        else if (retErrorCode == (uint)Types.ErrorCode.MEMORY_LOCKED)
                                                         {
                                                             return ReturnTagStatus(Types.TagStatus.PermaLock);
                                                         }
@@ -533,11 +532,11 @@ namespace NorviTor
                                                     }
                                                     else
                                                     {
-                                                        if (retSuccessCode == 0x46)
+                                                        if (retSuccessCode == RcpConstHandler.RCP_CMD_WRIT_C_DT)
                                                         {
                                                             return ReturnTagStatus(Types.TagStatus.Lock);
                                                         }
-                                                        else if (retErrorCode == 4)
+                                                        else if (retErrorCode == (uint)Types.ErrorCode.MEMORY_LOCKED)
                                                         {
                                                             return ReturnTagStatus(Types.TagStatus.PermaLock);
                                                         }
@@ -647,7 +646,7 @@ namespace NorviTor
             {
                 handler.ReadTagMemEpc += epcData[i].ToString("X02");
             }
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x46, cmdData.GetByteArray())))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_WRIT_C_DT, cmdData.GetByteArray())))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -677,7 +676,7 @@ namespace NorviTor
                 cmdData.Append(selectMask);
             }
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0xAF, cmdData.GetByteArray())))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_SELECTION_MASK, cmdData.GetByteArray())))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -691,7 +690,7 @@ namespace NorviTor
         {
             //get select mask
             byte[] setData = new byte[] { 0x01 };
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0xAE, setData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_SELECTION_MASK, setData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -708,7 +707,7 @@ namespace NorviTor
         public uint SetSelectionEnable(Types.SelectionEnable selection_enable)
         {
             byte[] setData = new byte[] { (byte)selection_enable };
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x8F, setData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_SELECTION_ENABLE, setData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -717,7 +716,7 @@ namespace NorviTor
 
         public uint GetSelectionEnable(ref Types.SelectionEnable selection_enable)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x8E, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_SELECTION_ENABLE, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -954,7 +953,7 @@ namespace NorviTor
             // Payload order is password, EPC length in bytes, the EPC, and then the 3 mask bytes.
             cmdData.Append(byMask);
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x82, cmdData.GetByteArray())))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_LOCK_C, cmdData.GetByteArray())))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1000,7 +999,7 @@ namespace NorviTor
                 cmdData.Append(epcData);
             }
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x65, cmdData.GetByteArray())))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_KILL_RECOM_C, cmdData.GetByteArray())))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1010,7 +1009,7 @@ namespace NorviTor
         public uint SetRegion(Types.RegionType region)
         {
             byte[] regionSet = new byte[] { (byte)region };
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x07, regionSet)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_REGION, regionSet)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1022,7 +1021,7 @@ namespace NorviTor
             // Cleared before the request so that a missing reply reads as region value 0 rather
             // than an earlier region.
             handler.getregion = 0;
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x06, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_REGION, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1067,7 +1066,7 @@ namespace NorviTor
             // range check unless the reader reports a very large maximum.
             power_level[0] = Convert.ToByte((txPower >> 8));
             power_level[1] = (byte)txPower;
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x16, power_level)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_MODULE_TX_PWR, power_level)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1077,7 +1076,7 @@ namespace NorviTor
         public uint GetTxPower(ref uint power, ref uint minPower, ref uint maxPower)
         {
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x15, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_MODULE_TX_PWR, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1096,7 +1095,7 @@ namespace NorviTor
         /// </summary>
         public uint SetSession(Types.SessionType session)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x0D, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_C_QRY_PARM, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1115,7 +1114,7 @@ namespace NorviTor
                                                                 target,
                                                                 q);
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x0E, queryData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_C_QRY_PARM, queryData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1124,7 +1123,7 @@ namespace NorviTor
 
         public uint GetSession(ref Types.SessionType session)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x0D, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_C_QRY_PARM, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1139,7 +1138,7 @@ namespace NorviTor
         /// </summary>
         public uint SetBasicTarget(Types.TargetABType target)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x0D, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_C_QRY_PARM, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1158,7 +1157,7 @@ namespace NorviTor
                                                                 target,
                                                                 q);
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x0E, queryData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_C_QRY_PARM, queryData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1167,7 +1166,7 @@ namespace NorviTor
 
         public uint GetBasicTarget(ref Types.TargetABType target)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x0D, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_C_QRY_PARM, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1232,7 +1231,7 @@ namespace NorviTor
                 channelSet[1] = (byte)(channelSet[1] * 10);
             }
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x12, channelSet)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_CH, channelSet)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1241,7 +1240,7 @@ namespace NorviTor
 
         public uint GetChannel(ref uint channel)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x11, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_CH, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1264,7 +1263,7 @@ namespace NorviTor
                                                                 target,
                                                                 q);
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x0E, queryData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_C_QRY_PARM, queryData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1279,7 +1278,7 @@ namespace NorviTor
                                             ref Types.TargetABType target,
                                             ref Types.QType q)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x0D, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_C_QRY_PARM, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1326,7 +1325,7 @@ namespace NorviTor
             anticollidata[1] = (byte)startq;
             anticollidata[2] = (byte)maxq;
             anticollidata[3] = (byte)minq;
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x35, anticollidata)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_ANTICOL_MODE, anticollidata)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1347,7 +1346,7 @@ namespace NorviTor
 
         public uint GetAntiCollisionMode(ref Types.AntiCollisionMode anticollisionmode, ref Types.QType startq, ref Types.QType minq, ref Types.QType maxq)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x34, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_ANTICOL_MODE, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1380,7 +1379,7 @@ namespace NorviTor
             setDateRank.Append((byte)fh);
             setDateRank.Append((byte)lbt);
             setDateRank.Append((byte)cw);
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x14, setDateRank.GetByteArray())))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_FH_LBT, setDateRank.GetByteArray())))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1395,7 +1394,7 @@ namespace NorviTor
                                             ref Types.LBTType lbt,
                                             ref Types.CWType cw)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x13, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_FH_LBT, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1419,7 +1418,7 @@ namespace NorviTor
         {
             Tools cmdData = new Tools();
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x13, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_FH_LBT, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1441,7 +1440,7 @@ namespace NorviTor
             cmdData.Append((byte)lbt);
             cmdData.Append((byte)handler.getcw);
 
-                        if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x14, cmdData.GetByteArray())))
+                        if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_FH_LBT, cmdData.GetByteArray())))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1450,7 +1449,7 @@ namespace NorviTor
 
         public uint GetFrequencyAutomatic(ref bool status)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x13, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_FH_LBT, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1482,7 +1481,7 @@ namespace NorviTor
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x13, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_FH_LBT, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1495,7 +1494,7 @@ namespace NorviTor
             cmdData.Append((byte)handler.getlbt);
             cmdData.Append((byte)handler.getcw);
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x14, cmdData.GetByteArray())))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_FH_LBT, cmdData.GetByteArray())))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1504,7 +1503,7 @@ namespace NorviTor
 
         public uint GetReadTime(ref uint time_an1)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x13, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_FH_LBT, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1545,7 +1544,7 @@ namespace NorviTor
         public uint SetIdelTime(uint idelTime)
         {
             Tools cmdData = new Tools();
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x13, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_FH_LBT, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1559,7 +1558,7 @@ namespace NorviTor
             cmdData.Append((byte)handler.getlbt);
             cmdData.Append((byte)handler.getcw);
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x14, cmdData.GetByteArray())))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_FH_LBT, cmdData.GetByteArray())))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1570,7 +1569,7 @@ namespace NorviTor
 
         public uint GetIdelTime(ref uint idelTime)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x13, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_FH_LBT, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1588,7 +1587,7 @@ namespace NorviTor
         public bool DefaultSetting()
         {
             byte[] cmdData = new byte[1] { 0x00 };
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x5D, cmdData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_DEFAULT_SETTING, cmdData)))
             {
                 return false;
             }
@@ -1621,7 +1620,7 @@ namespace NorviTor
             cmdData[7] = (byte)((hid_inventory) & 0xFF);
             cmdData[8] = (byte)((hid_filter_time) & 0xFF);
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x51, cmdData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_HID_WORK_PARAMS, cmdData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1637,7 +1636,7 @@ namespace NorviTor
                                     ref Types.HidOutputSuffix output_suffix,
                                     ref Types.HidOutputWithout output_without)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x52, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_HID_WORK_PARAMS, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1657,7 +1656,7 @@ namespace NorviTor
         public uint SetBuzzer(Types.Buzzer buzzer)
         {
             byte[] cmdData = new byte[1] { (byte)buzzer };
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x53, cmdData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_BUZZER, cmdData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1666,7 +1665,7 @@ namespace NorviTor
 
         public uint GetBuzzer(ref Types.Buzzer buzzer)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x54, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_BUZZER, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1677,7 +1676,7 @@ namespace NorviTor
 
         public uint GetFwVersion(ref String fwVersion)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x5C, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_FW_VERSION, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1693,7 +1692,7 @@ namespace NorviTor
             // Cleared first so that a missing reply gives null rather than an older version
             // string.
             handler.gethwVersion = null;
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x62, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_HW_VERSION, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1706,7 +1705,7 @@ namespace NorviTor
 
         public uint GetProductSN(ref String productSN)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x63, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_PRODUCT_SN, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1719,7 +1718,7 @@ namespace NorviTor
         public uint GetRFIDFwVersion(ref String rfidFwVersion)
         {
             byte[] cmdData = new byte[1] { 0x01 };
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x03, cmdData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_RD_INF, cmdData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1744,7 +1743,7 @@ namespace NorviTor
             }
             byte[] thresholdByte = Encoding.ASCII.GetBytes(thresholdString);
 
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x5F, thresholdByte)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_RSSI_THRESHOLD, thresholdByte)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1753,7 +1752,7 @@ namespace NorviTor
 
         public uint GetRSSIThreshold(ref int rssi_threshold)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x61, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_RSSI_THRESHOLD, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1765,7 +1764,7 @@ namespace NorviTor
         public uint SetHIDInventoryMode(Types.HIDInventoryMode mode)
         {
             byte[] cmdData = new byte[1] { (byte)mode };
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x68, cmdData)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_SET_HID_INVENTORY_MODE, cmdData)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }
@@ -1774,7 +1773,7 @@ namespace NorviTor
 
         public uint GetHIDInventoryMode(ref Types.HIDInventoryMode mode)
         {
-            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(0, 0x69, null)))
+            if (!handler.rcpProtocolHandler.SendBytePkt(handler.rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_GET_HID_INVENTORY_MODE, null)))
             {
                 return (uint)ReturnCode.ASR_COMMON_FAIL;
             }

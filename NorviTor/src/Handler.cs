@@ -290,7 +290,7 @@ namespace NorviTor
             temp[3] = (byte)((repeat_cycle & 0xFF00) >> 8);
             temp[4] = (byte)(repeat_cycle & 0x00FF);
 
-            rcpProtocolHandler.SendBytePkt(rcpProtocolHandler.BuildCmdPacketByte(0, 0x38, temp));
+            rcpProtocolHandler.SendBytePkt(rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_STRT_AUTO_READ_RSSI, temp));
         }
         /// <summary>
         /// Command 0x25 takes four bytes with no leading type byte, unlike 0x36 and 0x38.
@@ -311,7 +311,7 @@ namespace NorviTor
             temp[2] = (byte)((repeat_cycle & 0xFF00) >> 8);
             temp[3] = (byte)(repeat_cycle & 0x00FF);
 
-            rcpProtocolHandler.SendBytePkt(rcpProtocolHandler.BuildCmdPacketByte(0, 0x25, temp));
+            rcpProtocolHandler.SendBytePkt(rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_READ_C_UII_TID, temp));
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace NorviTor
             temp[3] = (byte)((repeat_cycle & 0xFF00) >> 8);
             temp[4] = (byte)(repeat_cycle & 0x00FF);
 
-            rcpProtocolHandler.SendBytePkt(rcpProtocolHandler.BuildCmdPacketByte(0, 0x36, temp));
+            rcpProtocolHandler.SendBytePkt(rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_STRT_AUTO_READ_EX, temp));
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace NorviTor
             temp[5] = (byte)((rc & 0xFF00) >> 8);
             temp[6] = (byte)(rc & 0x00FF);
 
-            rcpProtocolHandler.SendBytePkt(rcpProtocolHandler.BuildCmdPacketByte(0, 0x3A, temp));
+            rcpProtocolHandler.SendBytePkt(rcpProtocolHandler.BuildCmdPacketByte(RcpConstHandler.RCP_MSG_CMD, RcpConstHandler.RCP_CMD_START_AUTO_READ_MULTI, temp));
             return 0;
         }
 
@@ -384,36 +384,36 @@ namespace NorviTor
             byte[] data = e.Data;
             try
             {
-                if (data[1] == 0x01)
+                if (data[1] == RcpConstHandler.RCP_MSG_RSP)
                 {
                     switch (data[2])
                     {
-                        case (byte)(0x58):
+                        case RcpConstHandler.RCP_CMD_GET_UPDATE_ADDRESS:
                             {
                                 callBackcommanddata(e.Data);
                                 break;
                             }
-                        case (byte)(0x59):
+                        case RcpConstHandler.RCP_CMD_TRANSFER_FILE:
                             {
                                 callBackcommanddata(e.Data);
                                 break;
                             }
-                        case (byte)(0x5A):
+                        case RcpConstHandler.RCP_CMD_TRANSFER_COMPLETE:
                             {
                                 callBackcommanddata(e.Data);
                                 break;
                             }
-                        case (byte)(0x5B):
+                        case RcpConstHandler.RCP_CMD_DEVICE_REBOOT:
                             {
                                 callBackcommanddata(e.Data);
                                 break;
                             }
-                        case (byte)(0xB6):
+                        case 0xB6:
                             {
                                 callBackcommanddata(e.Data);
                                 break;
                             }
-                        case (byte)(0xB1):
+                        case 0xB1:
                             {
                                 callBackcommanddata(e.Data);
                                 break;
@@ -503,7 +503,7 @@ namespace NorviTor
                 }
 
                 // Type 0 marks a command; any other type is treated as a response.
-                if (Data[1] != 0)
+                if (Data[1] != RcpConstHandler.RCP_MSG_CMD)
                 {
                     tmp = "RCP RSP> ";
                 }
@@ -3633,7 +3633,7 @@ namespace NorviTor
 
                 switch (cmd)
                 {
-                    case 0x03:
+                    case RcpConstHandler.RCP_CMD_GET_RD_INF:
                         {
                             // The payload starts with the ASCII prefix of the RFID firmware
                             // version, and the whole payload is kept as that version string.
@@ -3648,14 +3648,14 @@ namespace NorviTor
                             }
                             break;
                         }
-                    case 0x06://Get Region
+                    case RcpConstHandler.RCP_CMD_GET_REGION://Get Region
                         {
                             getregion = bTemp[5];
 
                             break;
                         }
-                    case 0x22:
-                    case 0x23:
+                    case RcpConstHandler.RCP_CMD_READ_C_UII:
+                    case RcpConstHandler.RCP_CMD_READ_C_UII_RSSI:
                         {
                             var readDataBlock = new StringBuilder();
 
@@ -3721,7 +3721,7 @@ namespace NorviTor
                             callbackreadtagdata(result);
                             break;
                         }
-                    case 0x25://Single/Toggle Inventory
+                    case RcpConstHandler.RCP_CMD_READ_C_UII_TID://Single/Toggle Inventory
                         {
 
 
@@ -3743,7 +3743,7 @@ namespace NorviTor
                             // notifications (type 02) carry tag data.
                             if (Data[5] == 0x1F) break;
 
-                            if (Data[1] != 0x02) break;
+                            if (Data[1] != RcpConstHandler.RCP_MSG_NOTI) break;
 
                             // Despite its name, iStatus is the payload length.
                             iStatus = Data[3] << 8 | Data[4];
@@ -3812,7 +3812,7 @@ namespace NorviTor
                             callbackreadtagdata(result);
                             break;
                         }
-                    case 0x29://User Memory Read
+                    case RcpConstHandler.RCP_CMD_READ_C_DT://User Memory Read
                         {
                             // The payload length gives the byte count of user memory returned;
                             // each byte becomes two upper-case hex characters.
@@ -3837,7 +3837,7 @@ namespace NorviTor
                             callbackreadtagdata(result);
                             break;
                         }
-                    case 0x26://Multi Tag Read
+                    case RcpConstHandler.RCP_CMD_READ_C_EX://Multi Tag Read
                         {
                             int iLength = 0;
 
@@ -3853,7 +3853,7 @@ namespace NorviTor
 
                             // Multi-antenna tag reports come only as notifications. Payload byte 1
                             // non-zero means RSSI bytes are present at the end.
-                            if (Data[1] != 0x02) break;
+                            if (Data[1] != RcpConstHandler.RCP_MSG_NOTI) break;
 
                             if (Data[6] != 0)
                             {
@@ -3921,13 +3921,13 @@ namespace NorviTor
 
                             break;
                         }
-                    case 0x11://ReaderIndex
+                    case RcpConstHandler.RCP_CMD_GET_CH://ReaderIndex
                         {
                             getchannel = Data[5];
 
                             break;
                         }
-                    case 0x13://Get FH and LBT Parameters
+                    case RcpConstHandler.RCP_CMD_GET_FH_LBT://Get FH and LBT Parameters
                         {
                             getreadtime = (uint)Data[5] << 8 | (uint)Data[6];
                             getideltime = (uint)Data[7] << 8 | (uint)Data[8];
@@ -3943,12 +3943,12 @@ namespace NorviTor
 
                             break;
                         }
-                    case 0x67://Get Gain
+                    case RcpConstHandler.RCP_CMD_GET_GAIN_CTRL://Get Gain
                         {
                             getgain = Data[5];
                             break;
                         }
-                    case 0x15://Get TxPower Level
+                    case RcpConstHandler.RCP_CMD_GET_MODULE_TX_PWR://Get TxPower Level
                         {
                             // Each power value is unsigned tenths of dBm, stored as whole dBm.
                             gettxpower = (((uint)(Data[5] << 8 & 0xFF00) + (uint)Data[6]) / 10);
@@ -3957,19 +3957,19 @@ namespace NorviTor
 
                             break;
                         }
-                    case 0x18://Get MultiTxPower
+                    case RcpConstHandler.RCP_CMD_GET_MULTI_PWR://Get MultiTxPower
                         {
                             getan1_txpower = (UInt16)(Data[5] << 8 | Data[6]);
 
                             break;
                         }
-                    case 0x1E://Get AN1Time
+                    case RcpConstHandler.RCP_CMD_GET_MULTI_READTIME://Get AN1Time
                         {
                             getan1_time = (UInt16)(Data[5] << 8 | Data[6]);
 
                             break;
                         }
-                    case 0x0D://Get Query
+                    case RcpConstHandler.RCP_CMD_GET_C_QRY_PARM://Get Query
                         {
                             getdr = (uint)((Data[5] >> 7) & 0x01);
                             getm = (uint)((Data[5] >> 5) & 0x03);
@@ -3993,7 +3993,7 @@ namespace NorviTor
 
                             break;
                         }
-                    case 0x34://Get Anti-Collision Mode
+                    case RcpConstHandler.RCP_CMD_GET_ANTICOL_MODE://Get Anti-Collision Mode
                         {
                             getstartq = (uint)Data[6];
                             getmaxq = (uint)Data[7];
@@ -4012,7 +4012,7 @@ namespace NorviTor
 
                             break;
                         }
-                    case 0x2E://Get Session
+                    case RcpConstHandler.RCP_CMD_GET_SESSION://Get Session
                         {
                             getsession = ((uint)Data[5]);
 
@@ -4020,7 +4020,7 @@ namespace NorviTor
                             break;
                         }
                     #region --[0x52]---Get HID IDW--
-                    case 0x52:
+                    case RcpConstHandler.RCP_CMD_GET_HID_WORK_PARAMS:
                         {
                             getepc_tid_user = (int)Data[5];
                             gethid_adr = (int)(Data[6] << 8) + (int)Data[7];
@@ -4035,7 +4035,7 @@ namespace NorviTor
                     #endregion
 
                     #region --[0x54]---Get HID Buzzer--
-                    case 0x54:
+                    case RcpConstHandler.RCP_CMD_GET_BUZZER:
                         {
                             getbuzzer = (int)Data[5];
 
@@ -4044,7 +4044,7 @@ namespace NorviTor
                     #endregion
 
                     #region --[0x56]---Get HID Vibrator--
-                    case 0x56:
+                    case RcpConstHandler.RCP_CMD_GET_VIBRATOR:
                         {
                             getvibrator = (int)Data[5];
 
@@ -4053,7 +4053,7 @@ namespace NorviTor
                     #endregion
 
                     #region --[0x57]---Get Device Mode--
-                    case 0x57:
+                    case RcpConstHandler.RCP_CMD_GET_DEVICE_MODE:
                         {
                             getdevice_mode = (int)Data[5];
 
@@ -4062,7 +4062,7 @@ namespace NorviTor
                     #endregion
 
                     #region --[0x5C]---FW Version--
-                    case 0x5C:
+                    case RcpConstHandler.RCP_CMD_GET_FW_VERSION:
                         {
                             byte[] data = new byte[bTemp[4]];
                             Array.Copy(bTemp, 5, data, 0, data.Length);
@@ -4074,7 +4074,7 @@ namespace NorviTor
                     #endregion
 
                     #region --[0x62]---HW Version--
-                    case 0x62:
+                    case RcpConstHandler.RCP_CMD_GET_HW_VERSION:
                         {
                             byte[] data = new byte[bTemp[4]];
                             Array.Copy(bTemp, 5, data, 0, data.Length);
@@ -4086,7 +4086,7 @@ namespace NorviTor
                     #endregion
 
                     #region --[0x63]---Product S/N--
-                    case 0x63:
+                    case RcpConstHandler.RCP_CMD_GET_PRODUCT_SN:
                         {
                             byte[] data = new byte[bTemp[4]];
                             Array.Copy(bTemp, 5, data, 0, data.Length);
@@ -4096,7 +4096,7 @@ namespace NorviTor
                             break;
                         }
                     #endregion
-                    case 0xAE://Get Selection Mask
+                    case RcpConstHandler.RCP_CMD_GET_SELECTION_MASK://Get Selection Mask
                         {
                             getmask_index = (uint)Data[5];
                             getmask_target = (uint)Data[6];
@@ -4115,13 +4115,13 @@ namespace NorviTor
 
                             break;
                         }
-                    case 0x8E://Get selection_enable
+                    case RcpConstHandler.RCP_CMD_GET_SELECTION_ENABLE://Get selection_enable
                         {
                             getselection_enable = (uint)Data[5];
 
                             break;
                         }
-                    case 0x61:
+                    case RcpConstHandler.RCP_CMD_GET_RSSI_THRESHOLD:
                         {
                             // The threshold arrives as ASCII decimal text of the low length byte;
                             // non-digit text makes Convert.ToInt32 throw.
@@ -4134,22 +4134,22 @@ namespace NorviTor
                             getrssithreshold = Convert.ToInt32(Encoding.ASCII.GetString(data));
                             break;
                         }
-                    case 0x69:
+                    case RcpConstHandler.RCP_CMD_GET_HID_INVENTORY_MODE:
                         {
                             getHIDInventoryMode = (int)Data[5];
                             break;
                         }
-                    case 0x3A:
+                    case RcpConstHandler.RCP_CMD_START_AUTO_READ_MULTI:
                         {
                             // A notification whose first payload byte is 0x1F marks the end of a
                             // multi-antenna read.
-                            if (Data[1] == 0x2 && Data[5] == 0x1f)
+                            if (Data[1] == RcpConstHandler.RCP_MSG_NOTI && Data[5] == 0x1f)
                             {
                                 callBackReadComplete(true);
                             }
                             break;
                         }
-                    case 0x5E:
+                    case RcpConstHandler.RCP_TRIGGER_HANDLER:
                         {
                             // Passes the first payload byte of a trigger event straight to the
                             // caller.
