@@ -623,10 +623,8 @@ namespace NorviTor
             EPClen = (UInt16)epcData.Length;
             SA = (UInt16)startAddressWord;
             MB = (byte)memBank;
-            // Multiplying the word count by 2 and then dividing by 2 gives back writeLen, so WL is
-            // the number of words in writeData.
-            WL = (UInt16)(writeLen * 2);
-            WL /= 2;
+            // WL is the number of words in writeData.
+            WL = writeLen;
 
 
             cmdData.Append(passwd);
@@ -1225,7 +1223,7 @@ namespace NorviTor
 
             // The channel number goes in the first byte. The second byte always ends up 0.
             channelSet[0] = (byte)channel;
-            channelSet[1] = (byte)0;
+            channelSet[1] = 0;
             if (channelSet[1] < 10)
             {
                 channelSet[1] = (byte)(channelSet[1] * 10);

@@ -3614,24 +3614,15 @@ namespace NorviTor
         /// </summary>
         private void ParseRsp(byte[] Data)
         {
-            byte[] bTemp = Data;
             // Payload length from header bytes 3 to 4, big-endian.
-            int iLen = (bTemp[3] << 8) + bTemp[4];
-            var cmdid = bTemp[2];
-            var sb = new StringBuilder();
-
-            char[] cTemp = new char[iLen];
-
-            Tools getBytes = new Tools();
+            int iLen = (Data[3] << 8) + Data[4];
 
             AsReader.InventoryResult result = new AsReader.InventoryResult();
-            getBytes.Append(Data);
 
-            var cmd = Data[2];
             if (Data.Length >= 8)
             {
 
-                switch (cmd)
+                switch (Data[2])
                 {
                     case RcpConstHandler.RCP_CMD_GET_RD_INF:
                         {
@@ -3641,8 +3632,8 @@ namespace NorviTor
                             {
                                 // Only the low length byte sizes the copy, so payloads of 256
                                 // bytes or more are cut to their low 8 bits.
-                                byte[] data = new byte[bTemp[4]];
-                                Array.Copy(bTemp, 5, data, 0, data.Length);
+                                byte[] data = new byte[Data[4]];
+                                Array.Copy(Data, 5, data, 0, data.Length);
 
                                 getrfidfwVersion = Encoding.ASCII.GetString(data);
                             }
@@ -3650,7 +3641,7 @@ namespace NorviTor
                         }
                     case RcpConstHandler.RCP_CMD_GET_REGION://Get Region
                         {
-                            getregion = bTemp[5];
+                            getregion = Data[5];
 
                             break;
                         }
@@ -3664,8 +3655,6 @@ namespace NorviTor
                             String reserved_str = "";
                             bool found_tid_flag = false;
                             bool found_long_data = false;
-
-                            Byte engineer = Data[1];
 
                             // The top 5 bits of the PC word give the EPC length in words, so PC
                             // plus EPC take (words + 1) * 2 bytes; the extra + 2 covers two more
@@ -3682,7 +3671,7 @@ namespace NorviTor
                             {
                                 try
                                 {
-                                    readDataBlock.Append(bTemp[i].ToString("X2"));
+                                    readDataBlock.Append(Data[i].ToString("X2"));
                                 }
                                 catch { break; }
                             }
@@ -3755,13 +3744,13 @@ namespace NorviTor
                             // the PC itself. Example: PC 0x3000 gives 6 words and 14 bytes.
                             iLength = (((Data[5] << 8) | Data[6]) >> 11) * 2 + 2;
 
-                            var sbTemp = new StringBuilder();
+                            var sData = new StringBuilder();
                             var sbTidTemp = new StringBuilder();
                             for (int i = 5; i < iLength + 5; i++)
                             {
                                 try
                                 {
-                                    sbTemp.Append(bTemp[i].ToString("X2"));
+                                    sData.Append(Data[i].ToString("X2"));
                                 }
                                 catch { break; }
 
@@ -3774,12 +3763,12 @@ namespace NorviTor
                             {
                                 try
                                 {
-                                    sbTidTemp.Append(bTemp[5 + iLength + i].ToString("X2"));
+                                    sbTidTemp.Append(Data[5 + iLength + i].ToString("X2"));
                                 }
                                 catch { break; }
                             }
 
-                            readStringTemp = sbTemp.ToString();
+                            readStringTemp = sData.ToString();
                             readStringPC = readStringTemp.Substring(0, 4);
                             if (readStringPC == "007E")
                             {
@@ -3818,16 +3807,12 @@ namespace NorviTor
                             // each byte becomes two upper-case hex characters.
                             var iStatus = Data[3] << 8 | Data[4];
 
-                            byte[] User_Array = null;
-                            User_Array = new byte[iStatus];
-
                             // An empty payload leaves strUser null, and the record is sent with no
                             // data.
                             String strUser = null;
 
                             for (var j = 0; j < iStatus; j++)
                             {
-                                User_Array[j] = Data[j + 5];
                                 strUser = strUser + Data[j + 5].ToString("X02");
                             }
 
@@ -3879,17 +3864,17 @@ namespace NorviTor
                             // EPC length is taken from it as above.
                             iLength = (((Data[8] << 8) | Data[9]) >> 11) * 2 + 2;
 
-                            var sbTemp = new StringBuilder();
+                            var sData = new StringBuilder();
                             for (var i = 8; i < 8 + iLength; i++)
                             {
                                 try
                                 {
-                                    sbTemp.Append(bTemp[i].ToString("X2"));
+                                    sData.Append(Data[i].ToString("X2"));
                                 }
                                 catch { break; }
                             }
 
-                            readStringTemp = sbTemp.ToString();
+                            readStringTemp = sData.ToString();
                             readStringPC = readStringTemp.Substring(0, 4);
                             if (readStringPC == "007E")
                             {
@@ -3995,15 +3980,15 @@ namespace NorviTor
                         }
                     case RcpConstHandler.RCP_CMD_GET_ANTICOL_MODE://Get Anti-Collision Mode
                         {
-                            getstartq = (uint)Data[6];
-                            getmaxq = (uint)Data[7];
-                            getminq = (uint)Data[8];
+                            getstartq = Data[6];
+                            getmaxq = Data[7];
+                            getminq = Data[8];
 
                             // Mode 0 is kept only when start, maximum and minimum Q are equal; any
                             // other reply is stored as mode 1.
                             if (Data[5] == 0 && getstartq == getmaxq && getstartq == getminq)
                             {
-                                getanticollisionmode = (uint)Data[5];
+                                getanticollisionmode = Data[5];
                             }
                             else
                             {
@@ -4014,7 +3999,7 @@ namespace NorviTor
                         }
                     case RcpConstHandler.RCP_CMD_GET_SESSION://Get Session
                         {
-                            getsession = ((uint)Data[5]);
+                            getsession = Data[5];
 
 
                             break;
@@ -4022,14 +4007,14 @@ namespace NorviTor
                     #region --[0x52]---Get HID IDW--
                     case RcpConstHandler.RCP_CMD_GET_HID_WORK_PARAMS:
                         {
-                            getepc_tid_user = (int)Data[5];
-                            gethid_adr = (int)(Data[6] << 8) + (int)Data[7];
-                            getrepeat_epc_tid = (int)Data[8];
-                            gethid_len = (int)Data[9];
-                            getoutput_suffix = (int)Data[10];
-                            getoutput_without = (int)Data[11];
-                            gethid_inventory = (int)Data[12];
-                            gethid_filter_time = (int)Data[13];
+                            getepc_tid_user = Data[5];
+                            gethid_adr = (Data[6] << 8) + Data[7];
+                            getrepeat_epc_tid = Data[8];
+                            gethid_len = Data[9];
+                            getoutput_suffix = Data[10];
+                            getoutput_without = Data[11];
+                            gethid_inventory = Data[12];
+                            gethid_filter_time = Data[13];
                             break;
                         }
                     #endregion
@@ -4037,7 +4022,7 @@ namespace NorviTor
                     #region --[0x54]---Get HID Buzzer--
                     case RcpConstHandler.RCP_CMD_GET_BUZZER:
                         {
-                            getbuzzer = (int)Data[5];
+                            getbuzzer = Data[5];
 
                             break;
                         }
@@ -4046,7 +4031,7 @@ namespace NorviTor
                     #region --[0x56]---Get HID Vibrator--
                     case RcpConstHandler.RCP_CMD_GET_VIBRATOR:
                         {
-                            getvibrator = (int)Data[5];
+                            getvibrator = Data[5];
 
                             break;
                         }
@@ -4055,7 +4040,7 @@ namespace NorviTor
                     #region --[0x57]---Get Device Mode--
                     case RcpConstHandler.RCP_CMD_GET_DEVICE_MODE:
                         {
-                            getdevice_mode = (int)Data[5];
+                            getdevice_mode = Data[5];
 
                             break;
                         }
@@ -4064,8 +4049,8 @@ namespace NorviTor
                     #region --[0x5C]---FW Version--
                     case RcpConstHandler.RCP_CMD_GET_FW_VERSION:
                         {
-                            byte[] data = new byte[bTemp[4]];
-                            Array.Copy(bTemp, 5, data, 0, data.Length);
+                            byte[] data = new byte[Data[4]];
+                            Array.Copy(Data, 5, data, 0, data.Length);
 
                             getfwVersion = Encoding.ASCII.GetString(data);
 
@@ -4076,8 +4061,8 @@ namespace NorviTor
                     #region --[0x62]---HW Version--
                     case RcpConstHandler.RCP_CMD_GET_HW_VERSION:
                         {
-                            byte[] data = new byte[bTemp[4]];
-                            Array.Copy(bTemp, 5, data, 0, data.Length);
+                            byte[] data = new byte[Data[4]];
+                            Array.Copy(Data, 5, data, 0, data.Length);
 
                             gethwVersion = Encoding.ASCII.GetString(data);
 
@@ -4088,8 +4073,8 @@ namespace NorviTor
                     #region --[0x63]---Product S/N--
                     case RcpConstHandler.RCP_CMD_GET_PRODUCT_SN:
                         {
-                            byte[] data = new byte[bTemp[4]];
-                            Array.Copy(bTemp, 5, data, 0, data.Length);
+                            byte[] data = new byte[Data[4]];
+                            Array.Copy(Data, 5, data, 0, data.Length);
 
                             getproductsn = Encoding.ASCII.GetString(data);
 
@@ -4098,15 +4083,15 @@ namespace NorviTor
                     #endregion
                     case RcpConstHandler.RCP_CMD_GET_SELECTION_MASK://Get Selection Mask
                         {
-                            getmask_index = (uint)Data[5];
-                            getmask_target = (uint)Data[6];
-                            getmask_action = (uint)Data[7];
-                            getmem_bank = (uint)Data[8];
+                            getmask_index = Data[5];
+                            getmask_target = Data[6];
+                            getmask_action = Data[7];
+                            getmem_bank = Data[8];
                             // The start address arrives in bits and is stored in words (/16). The
                             // mask length arrives in bits and is read as whole bytes (/8).
                             // Example: 96 bits gives 12 mask bytes starting at payload byte 7.
                             getmask_start_address_word = (uint)(Data[9] << 8 | Data[10]) / 16;
-                            int select_len = (int)Data[11] / 8;
+                            int select_len = Data[11] / 8;
                             getselect_mask = "";
                             for (int i = 1; i <= select_len; i++)
                             {
@@ -4117,7 +4102,7 @@ namespace NorviTor
                         }
                     case RcpConstHandler.RCP_CMD_GET_SELECTION_ENABLE://Get selection_enable
                         {
-                            getselection_enable = (uint)Data[5];
+                            getselection_enable = Data[5];
 
                             break;
                         }
@@ -4125,7 +4110,7 @@ namespace NorviTor
                         {
                             // The threshold arrives as ASCII decimal text of the low length byte;
                             // non-digit text makes Convert.ToInt32 throw.
-                            int request_len = (int)Data[4];
+                            int request_len = Data[4];
                             byte[] data = new byte[request_len];
                             for (int i = 0; i < request_len; i++)
                             {
@@ -4136,7 +4121,7 @@ namespace NorviTor
                         }
                     case RcpConstHandler.RCP_CMD_GET_HID_INVENTORY_MODE:
                         {
-                            getHIDInventoryMode = (int)Data[5];
+                            getHIDInventoryMode = Data[5];
                             break;
                         }
                     case RcpConstHandler.RCP_CMD_START_AUTO_READ_MULTI:
@@ -4153,14 +4138,14 @@ namespace NorviTor
                         {
                             // Passes the first payload byte of a trigger event straight to the
                             // caller.
-                            callBackTriggerHandler((byte)Data[5]);
+                            callBackTriggerHandler(Data[5]);
                             break;
                         }
                 }
             }
             // Logging runs after decoding for every frame, including those that left the switch
             // early through break.
-            RcpLog(getBytes);
+            RcpLog(new Tools(Data));
         }
     }
 }
