@@ -513,7 +513,7 @@ namespace NorviTor
                 }
 
                 tmp += sTemp.ToString() + sb.ToString() + " \r\n";
-                __RCPDecoder(tmp);
+                RCPDecoder(tmp);
             }
         }
 
@@ -522,7 +522,7 @@ namespace NorviTor
         /// the code and cmd[7] is the first payload byte. The same indexing holds in every decoder
         /// below.
         /// </summary>
-        private void __RCPDecoder(string s)
+        private void RCPDecoder(string s)
         {
             string[] cmd = s.Split(' ');
 
