@@ -225,7 +225,7 @@ namespace NorviTor_Demo
         /// </summary>
         private void SetReaderTagDataList(AsReader.InventoryResult tagcallbackdata)
         {
-            singluationCount++;
+            singulationCount++;
             mReadTag = tagcallbackdata;
             string Epc = tagcallbackdata.tagdata.epc;
             string Tid = tagcallbackdata.tagdata.tid;
@@ -321,14 +321,14 @@ namespace NorviTor_Demo
 
             // Singulations count every callback while the unique count is the row count, so 10
             // reads of 3 tags show 10 and 3.
-            lblTotalSingulation.Text = singluationCount.ToString();
+            lblTotalSingulation.Text = singulationCount.ToString();
             lblTotalUnique.Text = DatalistView.Items.Count.ToString();
             lblAllTagCnt.Text = DatalistView.Items.Count.ToString();
         }
 
         private void SetReaderTagDataList2(AsReader.InventoryResult tagcallbackdata)
         {
-            singluationCount2++;
+            singulationCount2++;
             mReadTag2 = tagcallbackdata;
             string Epc = tagcallbackdata.tagdata.epc;
             string Tid = tagcallbackdata.tagdata.tid;
@@ -411,7 +411,7 @@ namespace NorviTor_Demo
                 }
             }
 
-            lblTotalSingulation2.Text = singluationCount2.ToString();
+            lblTotalSingulation2.Text = singulationCount2.ToString();
             lblTotalUnique2.Text = DatalistView2.Items.Count.ToString();
             lblAllTagCnt2.Text = DatalistView2.Items.Count.ToString();
         }

@@ -327,7 +327,7 @@ namespace NorviTor_Demo
 
         /// <summary>
         /// On success, shows the reader's threshold. On failure (1), writes "0" into the box and
-        /// sets geRssiMaxErr. Other return codes change nothing.
+        /// sets getRssiMaxErr. Other return codes change nothing.
         /// </summary>
         private void btnGetRSSIThreshold_Click(object sender, EventArgs e)
         {
@@ -336,7 +336,7 @@ namespace NorviTor_Demo
             if (ret == 0x000)
             {
                 txtRssiMaxVal.Text = rssimax.ToString();
-                this.geRssiMaxErr = false;
+                this.getRssiMaxErr = false;
                 return;
             }
             else if (ret == 0x001)
@@ -344,13 +344,13 @@ namespace NorviTor_Demo
                 txtRssiMaxVal.Text = "0";
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Get Rssi Max command sent failed." + Environment.NewLine);
                 Devmes.ScrollToCaret();
-                this.geRssiMaxErr = true;
+                this.getRssiMaxErr = true;
                 return;
             }
         }
 
         /// <summary>
-        /// Reader-2 twin of btnGetRSSIThreshold_Click. It sets geRssiMaxErr2.
+        /// Reader-2 twin of btnGetRSSIThreshold_Click. It sets getRssiMaxErr2.
         /// </summary>
         private void btnGetRSSIThreshold_Click2(object sender, EventArgs e)
         {
@@ -359,7 +359,7 @@ namespace NorviTor_Demo
             if (ret == 0x000)
             {
                 txtRssiMaxVal2.Text = rssimax2.ToString();
-                this.geRssiMaxErr2 = false;
+                this.getRssiMaxErr2 = false;
                 return;
             }
             else if (ret == 0x001)
@@ -367,7 +367,7 @@ namespace NorviTor_Demo
                 txtRssiMaxVal2.Text = "0";
                 Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Get Rssi Max command sent failed." + Environment.NewLine);
                 Devmes2.ScrollToCaret();
-                this.geRssiMaxErr2 = true;
+                this.getRssiMaxErr2 = true;
                 return;
             }
         }
@@ -672,9 +672,9 @@ namespace NorviTor_Demo
         /// including the last one. The file is UTF-16 (UnicodeEncoding), and FileMode.Create
         /// replaces any existing file with the same name.
         /// </summary>
-        public static void DataTable2CSV(DataTable dt, string AbosultedFilePath)
+        public static void DataTable2CSV(DataTable dt, string absoluteFilePath)
         {
-            StreamWriter sw = new StreamWriter(new FileStream(AbosultedFilePath, FileMode.Create, FileAccess.Write), new UnicodeEncoding());
+            StreamWriter sw = new StreamWriter(new FileStream(absoluteFilePath, FileMode.Create, FileAccess.Write), new UnicodeEncoding());
             for (int i = 0; i < dt.Columns.Count; i++)
             {
                 sw.Write(dt.Columns[i].ColumnName);
@@ -797,12 +797,12 @@ namespace NorviTor_Demo
                     if (this.m_bInventory)
                     {
                         this.labletest.Text = "已经触发了";
-                        this.TodatAutoStart = true;
+                        this.TodayAutoStart = true;
                         this.AutoStart++;
                     }
-                    else if (!this.TodatAutoStart)
+                    else if (!this.TodayAutoStart)
                     {
-                        this.TodatAutoStart = true;
+                        this.TodayAutoStart = true;
                         startInventory_Click(null, null);
                         this.labletest.Text = "已经触发了";
                         this.AutoStart++;
@@ -826,13 +826,13 @@ namespace NorviTor_Demo
                 // starts again.
                 if (serverTime < startTime || serverTime >= endTime)
                 {
-                    this.TodatAutoStart = false;
+                    this.TodayAutoStart = false;
                 }
             }
         }
 
         /// <summary>
-        /// Reader-2 twin of TimerAuto_Tick. It uses the _2 controls, m_bInventory2, TodatAutoStart2
+        /// Reader-2 twin of TimerAuto_Tick. It uses the _2 controls, m_bInventory2, TodayAutoStart2
         /// and AutoStart2.
         /// </summary>
         private void TimerAuto_Tick2(object sender, EventArgs e)
@@ -906,12 +906,12 @@ namespace NorviTor_Demo
                     if (this.m_bInventory2)
                     {
                         this.labletest2.Text = "已经触发了";
-                        this.TodatAutoStart2 = true;
+                        this.TodayAutoStart2 = true;
                         this.AutoStart2++;
                     }
-                    else if (!this.TodatAutoStart2)
+                    else if (!this.TodayAutoStart2)
                     {
-                        this.TodatAutoStart2 = true;
+                        this.TodayAutoStart2 = true;
                         startInventory_Click2(null, null);
                         this.labletest2.Text = "已经触发了";
                         this.AutoStart2++;
@@ -931,7 +931,7 @@ namespace NorviTor_Demo
                 }
                 if (serverTime < startTime || serverTime >= endTime)
                 {
-                    this.TodatAutoStart2 = false;
+                    this.TodayAutoStart2 = false;
                 }
             }
         }
@@ -1105,7 +1105,7 @@ namespace NorviTor_Demo
             device1.SetAutoInventory(setAuto);
             // Clearing the daily flag lets the new window trigger again today. The settings are
             // then read back from the reader.
-            this.TodatAutoStart = false;
+            this.TodayAutoStart = false;
             btn_GetAutoInventory_Click(null, null);
             Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Set Auto Inventory Info.\r\n");
             Devmes.ScrollToCaret();
@@ -1134,7 +1134,7 @@ namespace NorviTor_Demo
             setAuto.StartTime = DatePickerS2.Text;
             setAuto.EndTime = DatePickerE2.Text;
             device2.SetAutoInventory(setAuto);
-            this.TodatAutoStart2 = false;
+            this.TodayAutoStart2 = false;
             btn_GetAutoInventory_Click2(null, null);
             Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Set Auto Inventory Info.\r\n");
             Devmes2.ScrollToCaret();

@@ -12,10 +12,10 @@ namespace NorviTor_Demo
         private bool isConnected = false;
         private bool m_bInventory = false;
         private string FileName = "";
-        private bool TodatAutoStart = false;
+        private bool TodayAutoStart = false;
         private int AutoStart = 0;
         private int total_time = 0;
-        private int singluationCount = 0;
+        private int singulationCount = 0;
         private AsReader.InventoryResult mReadTag;
         private int selectedIndex = 0;
         private int KeyPressNum = 0;
@@ -28,7 +28,7 @@ namespace NorviTor_Demo
         private bool getIdleTimeErr = false;
         private bool getTargetErr = false;
         private bool getFHErr = false;
-        private bool geRssiMaxErr = false;
+        private bool getRssiMaxErr = false;
         /// <summary>
         /// The firmware file being sent, the next chunk's offset and the code of the chunks.
         /// </summary>
@@ -56,7 +56,7 @@ namespace NorviTor_Demo
         {
             DatalistView.Items.Clear();
             mTagHashTable.Clear();
-            singluationCount = 0;
+            singulationCount = 0;
             selectedIndex = 0;
             lblTotalSingulation.Text = "0";
             lblTotalUnique.Text = "0";
@@ -428,7 +428,7 @@ namespace NorviTor_Demo
                     return;
                 }
                 m_bInventory = true;
-                singluationCount = 0;
+                singulationCount = 0;
                 total_time = Environment.TickCount;
                 readTimer.Enabled = true;
                 StartInventory.Text = "Stop";

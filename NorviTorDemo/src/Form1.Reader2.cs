@@ -12,10 +12,10 @@ namespace NorviTor_Demo
         private bool isConnected2 = false;
         private bool m_bInventory2 = false;
         private string FileName2 = "";
-        private bool TodatAutoStart2 = false;
+        private bool TodayAutoStart2 = false;
         private int AutoStart2 = 0;
         private int total_time2 = 0;
-        private int singluationCount2 = 0;
+        private int singulationCount2 = 0;
         private AsReader.InventoryResult mReadTag2;
         private int selectedIndex2 = 0;
         private int KeyPressNum2 = 0;
@@ -28,7 +28,7 @@ namespace NorviTor_Demo
         private bool getIdleTimeErr2 = false;
         private bool getTargetErr2 = false;
         private bool getFHErr2 = false;
-        private bool geRssiMaxErr2 = false;
+        private bool getRssiMaxErr2 = false;
         /// <summary>
         /// The firmware file being sent, the next chunk's offset and the code of the chunks.
         /// </summary>
@@ -56,7 +56,7 @@ namespace NorviTor_Demo
         {
             DatalistView2.Items.Clear();
             mTagHashTable2.Clear();
-            singluationCount2 = 0;
+            singulationCount2 = 0;
             selectedIndex2 = 0;
             lblTotalSingulation2.Text = "0";
             lblTotalUnique2.Text = "0";
@@ -428,7 +428,7 @@ namespace NorviTor_Demo
                     return;
                 }
                 m_bInventory2 = true;
-                singluationCount2 = 0;
+                singulationCount2 = 0;
                 total_time2 = Environment.TickCount;
                 readTimer2.Enabled = true;
                 StartInventory2.Text = "Stop";
@@ -661,12 +661,12 @@ namespace NorviTor_Demo
                 NorviTor.Types.HidRepeatEpcTid readMode = 0;
                 NorviTor.Types.HidEpcTidUser epctidorUser = 0;
                 NorviTor.Types.HidOutputSuffix outputSuffix = 0;
-                NorviTor.Types.HidOutputWithout epctidoroutputEpctidAccess = 0;
+                NorviTor.Types.HidOutputWithout outputWithout = 0;
 
                 // GetHIDWorkParams takes readMode before filterTime, an order that differs from
                 // SetHIDWorkParams. The arguments must follow each method's own signature.
                 if (device2.GetHIDWorkParams(ref startAddress, ref readlength, ref inventoryInterval, ref readMode, ref filterTime,
-                                                            ref epctidorUser, ref outputSuffix, ref epctidoroutputEpctidAccess) == 0)
+                                                            ref epctidorUser, ref outputSuffix, ref outputWithout) == 0)
                 {
                     if (epctidorUser == 0)
                         epcRadioBtn2.Checked = true;
@@ -706,9 +706,9 @@ namespace NorviTor_Demo
                         commaCheckBox2.Checked = false;
                     }
 
-                    if (epctidoroutputEpctidAccess == HidOutputWithout.IS_CHECKED)
+                    if (outputWithout == HidOutputWithout.IS_CHECKED)
                         epcCheckBox2.Checked = true;
-                    else if (epctidoroutputEpctidAccess == HidOutputWithout.IS_TID_CHECKED)
+                    else if (outputWithout == HidOutputWithout.IS_TID_CHECKED)
                         tidCheckBox2.Checked = true;
                     else
                     {

@@ -311,7 +311,7 @@ namespace NorviTor_Demo
             // Rate is singulations per second: count * 1000 / elapsed milliseconds, e.g. 250 tags
             // over 5000 ms gives 50.0. A zero duration on the first tick gives Infinity or NaN in
             // float, not an exception.
-            this.lblSingulationRate.Text = ((float)this.singluationCount * 1000 / totalDuration).ToString("F01");
+            this.lblSingulationRate.Text = ((float)this.singulationCount * 1000 / totalDuration).ToString("F01");
         }
 
         private void readTimer_Tick2(object sender, EventArgs e)
@@ -320,7 +320,7 @@ namespace NorviTor_Demo
             // reader's start tick and counter.
             int totalDuration = Environment.TickCount - this.total_time2;
             this.lblTotalDuration2.Text = totalDuration.ToString();
-            this.lblSingulationRate2.Text = ((float)this.singluationCount2 * 1000 / totalDuration).ToString("F01");
+            this.lblSingulationRate2.Text = ((float)this.singulationCount2 * 1000 / totalDuration).ToString("F01");
         }      
 
         private void commonCheckBoxCheckedChanged(Object sender)
@@ -544,7 +544,7 @@ namespace NorviTor_Demo
                 byte readMode = 0;
                 int epctidorUser = 0;
                 byte outputSuffix = 0;
-                byte epctidoroutputEpctidAccess = 0;
+                byte outputWithout = 0;
                 // Convert.ToInt32 throws FormatException on non-numeric text. That exception is
                 // caught below and shown as "Set failed", so out-of-range and non-numeric input
                 // are reported differently. The start address must be 0..255.
@@ -600,14 +600,14 @@ namespace NorviTor_Demo
                     outputSuffix = (byte)HidOutputSuffix.NO_CHECKED;
 
                 if (epcCheckBox.Checked)
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.IS_CHECKED;
+                    outputWithout = (byte)HidOutputWithout.IS_CHECKED;
                 else if (tidCheckBox.Checked)
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.IS_TID_CHECKED;
+                    outputWithout = (byte)HidOutputWithout.IS_TID_CHECKED;
                 else
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.NO_CHECKED;
+                    outputWithout = (byte)HidOutputWithout.NO_CHECKED;
 
                 // As with the idle time, only 1 counts as failure.
-                if (device1.SetHIDWorkParams(startAddress, readlength, inventoryInterval, filterTime, readMode, (byte)epctidorUser, outputSuffix, epctidoroutputEpctidAccess) == 1)
+                if (device1.SetHIDWorkParams(startAddress, readlength, inventoryInterval, filterTime, readMode, (byte)epctidorUser, outputSuffix, outputWithout) == 1)
                 {
                     Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Set HID work parameter sent failed." + System.Environment.NewLine);
                     Devmes.ScrollToCaret();
@@ -633,7 +633,7 @@ namespace NorviTor_Demo
                 byte readMode = 0;
                 int epctidorUser = 0;
                 byte outputSuffix = 0;
-                byte epctidoroutputEpctidAccess = 0;
+                byte outputWithout = 0;
                 if (this.HIDstartAddress2.Text.Trim() == "" || this.HIDreadLength2.Text.Trim() == "" || System.Convert.ToInt32(this.HIDstartAddress2.Text.Trim()) > 255 || System.Convert.ToInt32(this.HIDstartAddress2.Text.Trim()) < 0)
                 {
                     MessageBox.Show("Set failed: Start Address Parameter Error");
@@ -680,13 +680,13 @@ namespace NorviTor_Demo
                     outputSuffix = (byte)HidOutputSuffix.NO_CHECKED;
 
                 if (epcCheckBox2.Checked)
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.IS_CHECKED;
+                    outputWithout = (byte)HidOutputWithout.IS_CHECKED;
                 else if (tidCheckBox2.Checked)
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.IS_TID_CHECKED;
+                    outputWithout = (byte)HidOutputWithout.IS_TID_CHECKED;
                 else
-                    epctidoroutputEpctidAccess = (byte)HidOutputWithout.NO_CHECKED;
+                    outputWithout = (byte)HidOutputWithout.NO_CHECKED;
 
-                if (device2.SetHIDWorkParams(startAddress, readlength, inventoryInterval, filterTime, readMode, (byte)epctidorUser, outputSuffix, epctidoroutputEpctidAccess) == 1)
+                if (device2.SetHIDWorkParams(startAddress, readlength, inventoryInterval, filterTime, readMode, (byte)epctidorUser, outputSuffix, outputWithout) == 1)
                 {
                     Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Set HID work parameter sent failed." + System.Environment.NewLine);
                     Devmes2.ScrollToCaret();
@@ -711,12 +711,12 @@ namespace NorviTor_Demo
                 NorviTor.Types.HidRepeatEpcTid readMode = 0;
                 NorviTor.Types.HidEpcTidUser epctidorUser = 0;
                 NorviTor.Types.HidOutputSuffix outputSuffix = 0;
-                NorviTor.Types.HidOutputWithout epctidoroutputEpctidAccess = 0;
+                NorviTor.Types.HidOutputWithout outputWithout = 0;
 
                 // GetHIDWorkParams takes readMode before filterTime, an order that differs from
                 // SetHIDWorkParams. The arguments must follow each method's own signature.
                 if (device1.GetHIDWorkParams(ref startAddress, ref readlength, ref inventoryInterval, ref readMode, ref filterTime,
-                                                            ref epctidorUser, ref outputSuffix, ref epctidoroutputEpctidAccess) == 0)
+                                                            ref epctidorUser, ref outputSuffix, ref outputWithout) == 0)
                 {
                     if (epctidorUser == 0)
                         epcRadioBtn.Checked = true;
@@ -756,9 +756,9 @@ namespace NorviTor_Demo
                         commaCheckBox.Checked = false;
                     }
 
-                    if (epctidoroutputEpctidAccess == HidOutputWithout.IS_CHECKED)
+                    if (outputWithout == HidOutputWithout.IS_CHECKED)
                         epcCheckBox.Checked = true;
-                    else if (epctidoroutputEpctidAccess == HidOutputWithout.IS_TID_CHECKED)
+                    else if (outputWithout == HidOutputWithout.IS_TID_CHECKED)
                         tidCheckBox.Checked = true;
                     else
                     {
