@@ -720,14 +720,14 @@ namespace NorviTor_Demo
         /// </summary>
         private void TimerAuto_Tick(object sender, EventArgs e)
         {
-            DateTime serverTime = DateTime.Now;
-            lblCurrentTime.Text = serverTime.ToString();
+            DateTime currentTime = DateTime.Now;
+            lblCurrentTime.Text = currentTime.ToString();
             if (lab_Inventory.Text == "0")
             {
                 int weekNum = 0;
                 // DayOfWeek numbers Sunday as 0. That is why Sunday maps to chb_7 while 1 to 6 map
                 // to chb_1 to chb_6.
-                int nowWeek = Convert.ToInt32(serverTime.DayOfWeek);
+                int nowWeek = Convert.ToInt32(currentTime.DayOfWeek);
                 switch (nowWeek)
                 {
                     case 1:
@@ -787,9 +787,9 @@ namespace NorviTor_Demo
                 // Both bounds borrow the current second, so the comparison works at whole-minute
                 // precision. With a window of 08:30–17:00, the window opens at 08:30:00 and closes
                 // at 17:00:00. At 16:59:59 the end bound is 17:00:59, so the time is still inside.
-                DateTime startTime = new DateTime(serverTime.Year, serverTime.Month, serverTime.Day, tb_s.Value.Hour, tb_s.Value.Minute, serverTime.Second);
-                DateTime endTime = new DateTime(serverTime.Year, serverTime.Month, serverTime.Day, tb_e.Value.Hour, tb_e.Value.Minute, serverTime.Second);
-                if (serverTime >= startTime && serverTime < endTime)
+                DateTime startTime = new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, tb_s.Value.Hour, tb_s.Value.Minute, currentTime.Second);
+                DateTime endTime = new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, tb_e.Value.Hour, tb_e.Value.Minute, currentTime.Second);
+                if (currentTime >= startTime && currentTime < endTime)
                 {
                     // If inventory is already running when the window opens, the day is still
                     // marked as started. AutoStart is also counted, so the run is stopped at the
@@ -808,7 +808,7 @@ namespace NorviTor_Demo
                         this.AutoStart++;
                     }
                 }
-                else if (serverTime >= endTime)
+                else if (currentTime >= endTime)
                 {
                     // Inventory is stopped at the end only if it is running and was counted during
                     // the window. A run started after the window closes is left alone.
@@ -824,7 +824,7 @@ namespace NorviTor_Demo
                 }
                 // The daily flag clears on any tick outside the window, so the next day's window
                 // starts again.
-                if (serverTime < startTime || serverTime >= endTime)
+                if (currentTime < startTime || currentTime >= endTime)
                 {
                     this.TodayAutoStart = false;
                 }
@@ -837,12 +837,12 @@ namespace NorviTor_Demo
         /// </summary>
         private void TimerAuto_Tick2(object sender, EventArgs e)
         {
-            DateTime serverTime = DateTime.Now;
-            lblCurrentTime2.Text = serverTime.ToString();
+            DateTime currentTime = DateTime.Now;
+            lblCurrentTime2.Text = currentTime.ToString();
             if (lab_Inventory2.Text == "0")
             {
                 int weekNum = 0;
-                int nowWeek = Convert.ToInt32(serverTime.DayOfWeek);
+                int nowWeek = Convert.ToInt32(currentTime.DayOfWeek);
                 switch (nowWeek)
                 {
                     case 1:
@@ -899,9 +899,9 @@ namespace NorviTor_Demo
                 {
                     return;
                 }
-                DateTime startTime = new DateTime(serverTime.Year, serverTime.Month, serverTime.Day, tb_s2.Value.Hour, tb_s2.Value.Minute, serverTime.Second);
-                DateTime endTime = new DateTime(serverTime.Year, serverTime.Month, serverTime.Day, tb_e2.Value.Hour, tb_e2.Value.Minute, serverTime.Second);
-                if (serverTime >= startTime && serverTime < endTime)
+                DateTime startTime = new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, tb_s2.Value.Hour, tb_s2.Value.Minute, currentTime.Second);
+                DateTime endTime = new DateTime(currentTime.Year, currentTime.Month, currentTime.Day, tb_e2.Value.Hour, tb_e2.Value.Minute, currentTime.Second);
+                if (currentTime >= startTime && currentTime < endTime)
                 {
                     if (this.m_bInventory2)
                     {
@@ -917,7 +917,7 @@ namespace NorviTor_Demo
                         this.AutoStart2++;
                     }
                 }
-                else if (serverTime >= endTime)
+                else if (currentTime >= endTime)
                 {
                     if (this.m_bInventory2 && this.AutoStart2 > 0)
                     {
@@ -929,7 +929,7 @@ namespace NorviTor_Demo
                 {
                     this.labletest2.Text = "不满足触发";
                 }
-                if (serverTime < startTime || serverTime >= endTime)
+                if (currentTime < startTime || currentTime >= endTime)
                 {
                     this.TodayAutoStart2 = false;
                 }
@@ -942,15 +942,15 @@ namespace NorviTor_Demo
         /// </summary>
         private void DatePickerS_ValueChanged(object sender, EventArgs e)
         {
-            int serverHour = DatePickerE.Value.Hour;
-            int serverMinute = DatePickerE.Value.Minute;
-            int clientHour = DatePickerS.Value.Hour;
-            int clientMinute = DatePickerS.Value.Minute;
-            if (serverHour + serverMinute == 0)
+            int endHour = DatePickerE.Value.Hour;
+            int endMinute = DatePickerE.Value.Minute;
+            int startHour = DatePickerS.Value.Hour;
+            int startMinute = DatePickerS.Value.Minute;
+            if (endHour + endMinute == 0)
             {
                 DatePickerE.Text = "23:59";
             }
-            if (clientHour == 23 && clientMinute == 59)
+            if (startHour == 23 && startMinute == 59)
             {
                 DatePickerS.Text = "00:00";
             }
@@ -961,15 +961,15 @@ namespace NorviTor_Demo
         /// </summary>
         private void DatePickerS_ValueChanged2(object sender, EventArgs e)
         {
-            int serverHour = DatePickerE2.Value.Hour;
-            int serverMinute = DatePickerE2.Value.Minute;
-            int clientHour = DatePickerS2.Value.Hour;
-            int clientMinute = DatePickerS2.Value.Minute;
-            if (serverHour + serverMinute == 0)
+            int endHour = DatePickerE2.Value.Hour;
+            int endMinute = DatePickerE2.Value.Minute;
+            int startHour = DatePickerS2.Value.Hour;
+            int startMinute = DatePickerS2.Value.Minute;
+            if (endHour + endMinute == 0)
             {
                 DatePickerE2.Text = "23:59";
             }
-            if (clientHour == 23 && clientMinute == 59)
+            if (startHour == 23 && startMinute == 59)
             {
                 DatePickerS2.Text = "00:00";
             }

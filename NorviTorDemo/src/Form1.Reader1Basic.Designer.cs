@@ -157,7 +157,7 @@ namespace NorviTor_Demo
             tcLeft.SelectedIndex = 0;
             tcLeft.Size = new System.Drawing.Size(501, 481);
             tcLeft.TabIndex = 8;
-            tcLeft.SelectedIndexChanged += new System.EventHandler(tabControl1_SelectedIndexChanged);
+            tcLeft.SelectedIndexChanged += new System.EventHandler(tcLeft_SelectedIndexChanged);
             // 
             // tabPageBasic
             // 

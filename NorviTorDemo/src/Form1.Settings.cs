@@ -207,7 +207,7 @@ namespace NorviTor_Demo
 
         private void btnSetIdleTime_Click(object sender, EventArgs e)
         {
-            uint Id = 0;
+            uint idleTime = 0;
             if (checkIdleTime(this.txtIdelTime.Text) == false)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Please input correct antenna idle time(0~40000)." + System.Environment.NewLine);
@@ -217,7 +217,7 @@ namespace NorviTor_Demo
             }
             // Parsed again only to obtain the value. checkIdleTime has already guaranteed this
             // succeeds.
-            if (!UInt32.TryParse(this.txtIdelTime.Text, out Id))
+            if (!UInt32.TryParse(this.txtIdelTime.Text, out idleTime))
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Please input correct antenna idle time(0~40000)." + System.Environment.NewLine);
                 Devmes.ScrollToCaret();
@@ -227,7 +227,7 @@ namespace NorviTor_Demo
 
             // Only a return of 1 is treated as failure. Any other non-zero code is silently
             // ignored here.
-            if (device1.SetIdelTime(Id) == 1)
+            if (device1.SetIdelTime(idleTime) == 1)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Set Idel Time command sent failed." + System.Environment.NewLine);
                 Devmes.ScrollToCaret();
@@ -238,7 +238,7 @@ namespace NorviTor_Demo
 
         private void btnSetIdleTime_Click2(object sender, EventArgs e)
         {
-            uint Id = 0;
+            uint idleTime = 0;
             if (checkIdleTime(this.txtIdelTime2.Text) == false)
             {
                 Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Please input correct antenna idle time(0~40000)." + System.Environment.NewLine);
@@ -246,7 +246,7 @@ namespace NorviTor_Demo
                 MessageBox.Show("Please input correct antenna idle time(0~40000).", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            if (!UInt32.TryParse(this.txtIdelTime2.Text, out Id))
+            if (!UInt32.TryParse(this.txtIdelTime2.Text, out idleTime))
             {
                 Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Please input correct antenna idle time(0~40000)." + System.Environment.NewLine);
                 Devmes2.ScrollToCaret();
@@ -254,7 +254,7 @@ namespace NorviTor_Demo
                 return;
             }
 
-            if (device2.SetIdelTime(Id) == 1)
+            if (device2.SetIdelTime(idleTime) == 1)
             {
                 Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Set Idel Time command sent failed." + System.Environment.NewLine);
                 Devmes2.ScrollToCaret();
@@ -266,12 +266,12 @@ namespace NorviTor_Demo
 
         private void btnGetIdleTime_Click(object sender, EventArgs e)
         {
-            uint Id = 0;
+            uint idleTime = 0;
             // A return of 0 means success. On any other result the field is blanked and
             // getIdleTimeErr records the failure for other code to check.
-            if (device1.GetIdelTime(ref Id) == 0)
+            if (device1.GetIdelTime(ref idleTime) == 0)
             {
-                txtIdelTime.Text = Id.ToString();
+                txtIdelTime.Text = idleTime.ToString();
                 getIdleTimeErr = false;
             }
             else
@@ -285,10 +285,10 @@ namespace NorviTor_Demo
 
         private void btnGetIdleTime_Click2(object sender, EventArgs e)
         {
-            uint Id = 0;
-            if (device2.GetIdelTime(ref Id) == 0)
+            uint idleTime = 0;
+            if (device2.GetIdelTime(ref idleTime) == 0)
             {
-                txtIdelTime2.Text = Id.ToString();
+                txtIdelTime2.Text = idleTime.ToString();
                 getIdleTimeErr2 = false;
             }
             else
@@ -345,7 +345,7 @@ namespace NorviTor_Demo
             commonCheckBoxCheckedChanged(sender);
         }
 
-        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
+        private void tcLeft_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {

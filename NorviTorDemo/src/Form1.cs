@@ -673,7 +673,7 @@ namespace NorviTor_Demo
         {
             // Collects every missing or malformed input first, so all warnings appear in one
             // message instead of one per attempt.
-            System.Text.StringBuilder warning2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder warning = new System.Text.StringBuilder();
             string selectedEpc = txtSelectedTag.Text;
             if (selectedEpc != null)
             {
@@ -682,21 +682,21 @@ namespace NorviTor_Demo
                 // stops the read.
                 if (selectedEpc.Length % 2 != 0)
                 {
-                    warning2.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input correct epc of selected.");
+                    warning.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input correct epc of selected.");
 
                 }
             }
             if (text_off.Text == "")
             {
-                warning2.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input start address.");
+                warning.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input start address.");
             }
             if (ReadLenth.Text == "")
             {
-                warning2.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input length.");
+                warning.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input length.");
             }
-            if (warning2.ToString().Length > 0)
+            if (warning.ToString().Length > 0)
             {
-                Devmes.AppendText(warning2.ToString());
+                Devmes.AppendText(warning.ToString());
                 Devmes.ScrollToCaret();
                 return;
             }
@@ -732,14 +732,14 @@ namespace NorviTor_Demo
 
             // Offset and length are decimal and the password hexadecimal; an empty password
             // becomes zero.
-            uint writeRet = device1.ReadMemory(
+            uint readRet = device1.ReadMemory(
                     bankType,
                     Convert.ToUInt32(text_off.Text),
                     Convert.ToUInt32(ReadLenth.Text),
                     Convert.ToUInt32(ReadPassward.Text == "" ? "0" : ReadPassward.Text, 16),
             SEpcbyte);
 
-            if (writeRet == 1)
+            if (readRet == 1)
             {
                 Devmes.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Read Tag command sent failed." + System.Environment.NewLine); Devmes.ScrollToCaret();
                 return;
@@ -753,28 +753,28 @@ namespace NorviTor_Demo
         /// <param name="e"></param>
         private void ReadTag_Click2(object sender, EventArgs e)
         {
-            System.Text.StringBuilder warning2 = new System.Text.StringBuilder();
+            System.Text.StringBuilder warning = new System.Text.StringBuilder();
             string selectedEpc = txtSelectedTag2.Text;
             if (selectedEpc != null)
             {
                 selectedEpc = selectedEpc.Replace(" ", "").Replace("0x", "");
                 if (selectedEpc.Length % 2 != 0)
                 {
-                    warning2.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input correct epc of selected.");
+                    warning.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input correct epc of selected.");
 
                 }
             }
             if (text_off2.Text == "")
             {
-                warning2.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input start address.");
+                warning.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input start address.");
             }
             if (ReadLenth2.Text == "")
             {
-                warning2.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input length.");
+                warning.AppendLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " [WARNING]Please input length.");
             }
-            if (warning2.ToString().Length > 0)
+            if (warning.ToString().Length > 0)
             {
-                Devmes2.AppendText(warning2.ToString());
+                Devmes2.AppendText(warning.ToString());
                 Devmes2.ScrollToCaret();
                 return;
             }
@@ -808,14 +808,14 @@ namespace NorviTor_Demo
                 bankType = NorviTor.Types.MemBankType.MEM_RESERVED;
             }
 
-            uint writeRet = device2.ReadMemory(
+            uint readRet = device2.ReadMemory(
                     bankType,
                     Convert.ToUInt32(text_off2.Text),
                     Convert.ToUInt32(ReadLenth2.Text),
                     Convert.ToUInt32(ReadPassward2.Text == "" ? "0" : ReadPassward2.Text, 16),
             SEpcbyte);
 
-            if (writeRet == 1)
+            if (readRet == 1)
             {
                 Devmes2.AppendText(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + " Read Tag command sent failed." + System.Environment.NewLine); Devmes2.ScrollToCaret();
                 return;
