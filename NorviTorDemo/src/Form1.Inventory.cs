@@ -575,7 +575,7 @@ namespace NorviTor_Demo
 
             // The antenna checkbox is passed as the last argument; the RSSI radio button decides
             // whether RSSI is requested.
-            return device1.StartInventory((rbRssiOn.Checked ? true : false), TagCount, ElapsedTime_unitis_ms, RoundCnt,cbAnt1.Checked);
+            return device1.StartInventory(rbRssiOn.Checked, TagCount, ElapsedTime_unitis_ms, RoundCnt,cbAnt1.Checked);
 
         }
 
@@ -609,7 +609,7 @@ namespace NorviTor_Demo
                 return 999;
             }
 
-            return device2.StartInventory((rbRssiOn2.Checked ? true : false), TagCount, ElapsedTime_unitis_ms, RoundCnt, cbAnt1_2.Checked);
+            return device2.StartInventory(rbRssiOn2.Checked, TagCount, ElapsedTime_unitis_ms, RoundCnt, cbAnt1_2.Checked);
 
         }
 
@@ -619,12 +619,11 @@ namespace NorviTor_Demo
         /// </summary>
         private Boolean checkReadTime(string readTime)
         {
-            string timeVaule = readTime;
-            if (timeVaule == "")
+            if (readTime == "")
             {
                 return false;
             }
-            else if (!UInt32.TryParse(timeVaule, out uint time) || (time < 10) || (time > 40000))
+            else if (!UInt32.TryParse(readTime, out uint time) || (time < 10) || (time > 40000))
             {
                 return false;
             }

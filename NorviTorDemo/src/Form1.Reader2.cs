@@ -668,7 +668,7 @@ namespace NorviTor_Demo
                 if (device2.GetHIDWorkParams(ref startAddress, ref readlength, ref inventoryInterval, ref readMode, ref filterTime,
                                                             ref epctidorUser, ref outputSuffix, ref outputWithout) == 0)
                 {
-                    if (epctidorUser == 0)
+                    if (epctidorUser == HidEpcTidUser.EPC)
                         epcRadioBtn2.Checked = true;
                     else if (epctidorUser == HidEpcTidUser.TID)
                         tidRadioBtn2.Checked = true;
@@ -683,7 +683,7 @@ namespace NorviTor_Demo
                     // values.
                     SettingComboBoxStatus2();
 
-                    if (readMode == 0)
+                    if (readMode == HidRepeatEpcTid.IS_CHECKED_EPC)
                         repeatEpcRadioBtn2.Checked = true;
                     else
                         repeatTidRadioBtn2.Checked = true;
@@ -698,7 +698,7 @@ namespace NorviTor_Demo
                         commaCheckBox2.Checked = true;
                     else
                     {
-                        // A suffix of NOTUSED clears all four boxes, because the exclusion handler
+                        // A suffix of NO_CHECKED clears all four boxes, because the exclusion handler
                         // only clears siblings when one becomes checked.
                         enterCheckBox2.Checked = false;
                         tabCheckBox2.Checked = false;

@@ -718,7 +718,7 @@ namespace NorviTor_Demo
                 if (device1.GetHIDWorkParams(ref startAddress, ref readlength, ref inventoryInterval, ref readMode, ref filterTime,
                                                             ref epctidorUser, ref outputSuffix, ref outputWithout) == 0)
                 {
-                    if (epctidorUser == 0)
+                    if (epctidorUser == HidEpcTidUser.EPC)
                         epcRadioBtn.Checked = true;
                     else if (epctidorUser == HidEpcTidUser.TID)
                         tidRadioBtn.Checked = true;
@@ -733,7 +733,7 @@ namespace NorviTor_Demo
                     // values.
                     SettingComboBoxStatus();
 
-                    if (readMode == 0)
+                    if (readMode == HidRepeatEpcTid.IS_CHECKED_EPC)
                         repeatEpcRadioBtn.Checked = true;
                     else
                         repeatTidRadioBtn.Checked = true;
@@ -748,7 +748,7 @@ namespace NorviTor_Demo
                         commaCheckBox.Checked = true;
                     else
                     {
-                        // A suffix of NOTUSED clears all four boxes, because the exclusion handler
+                        // A suffix of NO_CHECKED clears all four boxes, because the exclusion handler
                         // only clears siblings when one becomes checked.
                         enterCheckBox.Checked = false;
                         tabCheckBox.Checked = false;
