@@ -3601,7 +3601,7 @@ namespace NorviTor
             conf_data[0] = (byte)(((byte)dr << 7) + ((byte)m << 5) + ((byte)trext << 4) + ((byte)sel << 2) + ((byte)session));
 
             if (target == Types.TargetABType.TOGGLE_INVENTORY_ROUBD)
-                conf_data[1] = (byte)(((byte)q << 3) + (byte)(0x01));
+                conf_data[1] = (byte)(((byte)q << 3) + 0x01);
             else
                 conf_data[1] = (byte)(((byte)target << 7) + ((byte)q << 3));
 
